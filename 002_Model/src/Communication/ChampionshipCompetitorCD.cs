@@ -1,0 +1,10 @@
+using System;
+
+namespace Model.Communication
+{
+    [Serializable]
+    public class ChampionshipCompetitorCD : CommunicationData
+    {
+        public Model.ChampionshipCompetitor ChampionshipCompetitor { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace Model.Communication
+{
+    [Serializable]
+    public class CommunicationData
+    {
+        public String ChampionshipPassword { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Model
+{
+	using System;
+	using System.ComponentModel.DataAnnotations;
+	using System.ComponentModel.DataAnnotations.Schema;
+	using System.Data.Entity.Spatial;
+	
+	[Serializable]
+	[Table("DecimalAttempts")]
+	public class DecimalAttempt : Attempt
+	{
+		public decimal Seconds { get; set; }
+
+        public int Corrects { get; set; }
+
+        public int Digits { get; set; }
+
+        public double PuntuableDigits { get; set; }
+    }
+}
