@@ -48,7 +48,7 @@ namespace Simulador3.GeoMem
             GC.Collect();
         }
 
-        public void MuestraPlantillaSolución(ConfiguraciónCompetición configuraciónCompetición, Resultados resultados, Récords récords, Respuestas respuestas, Configuration.Configuración config, Communication.ClientCommunicator client)
+        public void MuestraPlantillaSolución(ConfiguraciónCompetición configuraciónCompetición, Resultados resultados, Récords récords, Respuestas respuestas, Configuración config, Communication.ClientCommunicator client)
         {
             SoluciónGeoMem soluciónGeoMem = new SoluciónGeoMem(configuraciónCompetición, resultados, récords, respuestas, client);
             soluciónGeoMem.config = config;
@@ -58,7 +58,7 @@ namespace Simulador3.GeoMem
             GC.Collect();
         }
 
-        public void MuestraPlantillaSoluciónSolo(ConfiguraciónCompetición configuraciónCompetición, Resultados resultados, Récords récords, Respuestas respuestas, Configuration.Configuración config)
+        public void MuestraPlantillaSoluciónSolo(ConfiguraciónCompetición configuraciónCompetición, Resultados resultados, Récords récords, Respuestas respuestas, Configuración config)
         {
             SoluciónSoloGeoMem soluciónGeoMem = new SoluciónSoloGeoMem(configuraciónCompetición, resultados, récords, respuestas);
             soluciónGeoMem.config = config;

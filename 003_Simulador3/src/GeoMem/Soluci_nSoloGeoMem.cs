@@ -9,11 +9,11 @@ namespace Simulador3.GeoMem
 	public class SoluciónSoloGeoMem : System.Windows.Forms.UserControl
 	{
 		
-		private Simulador3.GeoMem.Resultados resultados;
+		private Resultados resultados;
 		
-		private Simulador3.GeoMem.ConfiguraciónCompetición configuraciónCompetición;
+		private ConfiguraciónCompetición configuraciónCompetición;
 		
-		private Simulador3.GeoMem.Récords récords;
+		private Récords récords;
 		
 		public Simulador3.GeoMem.Configuración config;
 		Simulador3.GeoMem.Respuestas respuestas;
@@ -68,9 +68,9 @@ namespace Simulador3.GeoMem
         internal Label páginaLbl;
 
         public SoluciónSoloGeoMem(
-            Simulador3.GeoMem.ConfiguraciónCompetición configuraciónCompetición,
-            Simulador3.GeoMem.Resultados resultados,
-            Simulador3.GeoMem.Récords récords,
+            ConfiguraciónCompetición configuraciónCompetición,
+            Resultados resultados,
+            Récords récords,
             Simulador3.GeoMem.Respuestas respuestas) : base()
 		{
 			InitializeComponent();

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Model.Tables;
 using Communication;
 
 namespace Simulador3.Matrices

@@ -52,21 +52,5 @@ namespace Simulador3.Numérico
                 MessageBox.Show("Extensions are now associated", "Extensions", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
-        #region Component Designer generated code
-
-        /// <summary> 
-        /// Clean all the resources being utilized. 
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be deleted, false otherwise</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        #endregion
     }
 }

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace Simulador3
+{
+    // SKELETON: replaced under its own issue.
+    public partial class IntentoRecordForm : Form
+    {
+    }
+}

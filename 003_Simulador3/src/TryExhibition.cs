@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace Simulador3
+{
+    // SKELETON: replaced under its own issue.
+    public partial class TryExhibition : Form
+    {
+        public ConfiguraciónCompetición configuraciónCompetición;
+    }
+}
