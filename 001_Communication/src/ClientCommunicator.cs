@@ -115,16 +115,6 @@ namespace Communication
             StartReading();
         }
 
-        public void Close()
-        {
-            lock (sync)
-            {
-                client?.Close();
-                client = null;
-                stream = null;
-            }
-        }
-
         private void Adopt(TcpClient newClient)
         {
             lock (sync)

@@ -76,9 +76,6 @@ namespace Simulador3.Tests
             accepted.SendAsync("Empezar", 3);
             Assert.True(clientGotReply.WaitOne(timeout));
             Assert.Equal("Empezar", clientReceived);
-
-            client.Close();
-            accepted.Close();
         }
 
         [Fact]

@@ -1,0 +1,65 @@
+using System;
+using System.Diagnostics;
+using System.Reflection;
+using System.Windows.Forms;
+using Communication;
+using Model.Communication;
+using Xunit;
+
+namespace Simulador3.Tests
+{
+    public class LauncherTests
+    {
+        private static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+
+        private static void Call(object o, string name) =>
+            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null).Invoke(o, null);
+
+        [Fact]
+        public void ConfirmedNameIsShownAtTheNextStart()
+        {
+            string saved = Properties.Settings.Default.Name;
+            CódigoForm first = new CódigoForm();
+            Field<TextBox>(first, "nameTextBox").Text = "Ana Lopez";
+            Call(first, "GuardarDatosPersonales");
+
+            CódigoForm next = new CódigoForm();
+            Call(next, "LeerDatosPersonales");
+
+            Assert.Equal("Ana Lopez", Field<TextBox>(next, "nameTextBox").Text);
+            Properties.Settings.Default.Name = saved;
+            Properties.Settings.Default.Save();
+        }
+
+        [Fact]
+        public void OfficialCompetitionRegistersTheCompetitorWithTheServer()
+        {
+            ListenerCommunicator server = new ListenerCommunicator(new ConfiguraciónCompetición().Port);
+            ChampionshipCompetitorCD registration = null;
+            server.AcceptCompleted += (s, e) =>
+            {
+                ClientCommunicator competitor = (ClientCommunicator)e.UserState;
+                competitor.ReceiveCompleted += (s2, e2) => registration = e2.UserState as ChampionshipCompetitorCD;
+                competitor.ReceiveAsync();
+            };
+            server.Start();
+            server.AcceptAsync();
+            CódigoForm launcher = new CódigoForm();
+            Field<TextBox>(launcher, "PlaceTextBox").Text = "12";
+            Field<TextBox>(launcher, "nameTextBox").Text = "Ana Lopez";
+            Field<ComboBox>(launcher, "titleComboBox").Text = "IM";
+            Field<TextBox>(launcher, "hostTextBox").Text = "localhost";
+
+            Call(launcher, "Connect");
+            Stopwatch wait = Stopwatch.StartNew();
+            while (registration == null && wait.Elapsed < TimeSpan.FromSeconds(10))
+                Application.DoEvents();
+
+            Assert.Equal("Ana Lopez", registration.ChampionshipCompetitor.CompetitorName);
+            Assert.Equal(12, registration.ChampionshipCompetitor.Seat);
+            Assert.Equal("IM", registration.ChampionshipCompetitor.Title);
+            Assert.False(string.IsNullOrEmpty(registration.ChampionshipPassword));
+        }
+    }
+}
