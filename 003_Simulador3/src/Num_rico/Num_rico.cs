@@ -2455,7 +2455,7 @@ namespace Simulador3.Numérico
                 }
                 else
                 {
-                    if (configuraciónCompetición.tipoEjecución == TipoEjecución.Test)
+                    if (configuraciónCompetición.tipoEjecución == TipoEjecución.Test || configuraciónCompetición.tipoEjecución == TipoEjecución.Exhibition)
                     {
                         GOBtn.Enabled = true;
                     }
