@@ -2,8 +2,15 @@ using System.Windows.Forms;
 
 namespace Simulador3
 {
-    // SKELETON: replaced under its own issue.
+    /// <summary>
+    /// Aviso de que la marca supera el récord mundial y de que el siguiente intento es el de
+    /// confirmación.
+    /// </summary>
     public partial class IntentoRecordForm : Form
     {
+        public IntentoRecordForm()
+        {
+            InitializeComponent();
+        }
     }
 }

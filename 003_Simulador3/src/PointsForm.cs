@@ -2,9 +2,15 @@ using System.Windows.Forms;
 
 namespace Simulador3
 {
-    // SKELETON: replaced under its own issue.
+    /// <summary>
+    /// Ventana con la tabla de puntos de las pruebas. Quien la abre pone la imagen de la tabla en
+    /// pictureBox1 antes de mostrarla.
+    /// </summary>
     public partial class PointsForm : Form
     {
-        public PictureBox pictureBox1 = new PictureBox();
+        public PointsForm()
+        {
+            InitializeComponent();
+        }
     }
 }
