@@ -6,6 +6,9 @@ using Communication;
 using Model.Communication;
 using Xunit;
 
+// The program's controls and its user settings are shared: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Simulador3.Tests
 {
     public class LauncherTests
