@@ -2595,7 +2595,7 @@ namespace Simulador3.Numérico
             else
             {
                 // The competition ends at 40 attempts only if no wildcard is still usable in any
-                // of the four disciplines. Past 40 it always ends. Otherwise the results are just
+                // of the four disciplines. Past 40 it always ends. Otherwise the results are
                 // shown.
                 if ((resultados.intentosTotales() == 40) && (!resultados.UsarComodín(resultados.IntentosDec1s)) && (!resultados.UsarComodín(resultados.IntentosDec4s)) && (!resultados.UsarComodín(resultados.IntentosBin1s)) && (!resultados.UsarComodín(resultados.IntentosBin4s)))
                 {
@@ -2609,6 +2609,26 @@ namespace Simulador3.Numérico
                 {
                     ResultadosForm result = new ResultadosForm(resultados, configuraciónCompetición);
                     result.ShowDialog();
+                    // At 40 a wildcard is still usable here, so it is offered once. Results is
+                    // disabled from GO to Next, so this is reached only after the last Matrix
+                    // attempt. The joker limits are applied when a numbers test loads, so a new
+                    // one replaces this one for that attempt.
+                    if (resultados.intentosTotales() == 40 && !configuraciónCompetición.IntentoComodín)
+                    {
+                        CargarFormularioJoker();
+                        if (configuraciónCompetición.IntentoComodín)
+                        {
+                            Speed_Memory_Simulator ppal = (Speed_Memory_Simulator)this.Parent;
+                            Numérico n = new Numérico(configuraciónCompetición, resultados, récords, client, null);
+                            n.Dock = DockStyle.Fill;
+                            ppal.Controls.Add(n);
+                            ppal.Controls.Remove(this);
+                            if (client != null)
+                            {
+                                client.ReceiveCompleted -= client_ReceiveCompleted;
+                            }
+                        }
+                    }
                 }
                 siguienteBtn.Focus();
                 GOBtn.Focus();
