@@ -463,7 +463,7 @@ namespace Simulador3.Matrices
             Settings.Default.VerticalLine = verticalLineChk.Checked;
             Settings.Default.HorizontalLine = horizontalLineChk.Checked;
 
-            if (sentidoPic.Image == Resources.derecha2)
+            if (configuraciónCompetición.derechaMatrices)
             {
                 Settings.Default.DerechaMatrices = true;
             }
@@ -989,6 +989,8 @@ namespace Simulador3.Matrices
                 {
                     gruposBinarios.Value = nColumnas.Value;
                 }
+                binarios.AbrirConfigBinarios(openFileDialog.FileName);
+                RellenarGruposBinarios((int)gruposBinarios.Value);
             }
         }
 
