@@ -449,6 +449,8 @@ namespace Simulador3.Matrices
             }
 
             Refresh();
+            // Under Mono, Refresh does not repaint the nested panel the matrices are drawn on.
+            splitContainer2.Panel2.Refresh();
         }
         #endregion
 

@@ -9,6 +9,19 @@ namespace Simulador3.Properties
             get { return defaultInstance; }
         }
 
+        /// <summary>
+        /// Mono writes a setting still at its default as an empty value, which then reads back as
+        /// Color.Empty or 0; assigning each value before saving writes the value itself.
+        /// </summary>
+        public Settings()
+        {
+            SettingsSaving += (sender, e) =>
+            {
+                foreach (global::System.Configuration.SettingsProperty property in Properties)
+                    this[property.Name] = this[property.Name];
+            };
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string Name
