@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using Simulador3;
+using NuméricoControl = Simulador3.Numérico.Numérico;
+using Xunit;
+
+namespace Simulador3.Tests
+{
+    public class NumericTests
+    {
+        private const BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        private static T Campo<T>(NuméricoControl numérico, string nombre) =>
+            (T)typeof(NuméricoControl).GetField(nombre, Privado).GetValue(numérico);
+
+        private static void Llamar(NuméricoControl numérico, string método, params object[] argumentos) =>
+            typeof(NuméricoControl).GetMethod(método, Privado).Invoke(numérico, argumentos);
+
+        /// <summary>
+        /// GO, the end of the display, the answer boxes, the typed answer and Check, as the
+        /// timers of the numbers test run them.
+        /// </summary>
+        private static void Intento(NuméricoControl numérico, Func<char, int, char> respuesta)
+        {
+            Llamar(numérico, "GOBtn_Click", null, EventArgs.Empty);
+            Llamar(numérico, "Fin");
+            Llamar(numérico, "tmrPausaSolución_Tick", null, EventArgs.Empty);
+            List<Carácter> dígitos = Campo<List<Carácter>>(numérico, "listaCarácteresOrdenada");
+            List<TextBox> casillas = Campo<List<TextBox>>(numérico, "txtSolución");
+            for (int i = 0; i < casillas.Count; i++)
+                casillas[i].Text = respuesta(dígitos[i].Valor, i).ToString();
+            Llamar(numérico, "CheckBtn_Click", null, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void CompetitionAttemptIsScoredAndAWrongDigitMakesItNull()
+        {
+            ConfiguraciónCompetición cc = new ConfiguraciónCompetición { Competición = true, tipoEjecución = TipoEjecución.Test };
+            Resultados resultados = new Resultados();
+            NuméricoControl numérico = new NuméricoControl(cc, resultados, new Récords());
+            numérico.CreateControl();
+
+            Intento(numérico, (dígito, i) => dígito);
+            Intento(numérico, (dígito, i) => i == 0 ? (dígito == '1' ? '2' : '1') : dígito);
+
+            Assert.Equal(new List<double> { 6, 0 }, resultados.IntentosDec1s);
+        }
+
+        [Fact]
+        public void SchoolsStartsWithFourDigitsAndCheckShowsThemInsteadOfAnswerBoxes()
+        {
+            ConfiguraciónCompetición cc = new ConfiguraciónCompetición { Competición = true, Amateur = true, tipoEjecución = TipoEjecución.Schools };
+            NuméricoControl numérico = new NuméricoControl(cc, new Resultados(), new Récords());
+            numérico.CreateControl();
+
+            Llamar(numérico, "GOBtn_Click", null, EventArgs.Empty);
+            Llamar(numérico, "Fin");
+            Llamar(numérico, "tmrPausaSolución_Tick", null, EventArgs.Empty);
+            Llamar(numérico, "CheckBtn_Click", null, EventArgs.Empty);
+
+            Assert.Equal(4, Campo<NumericUpDown>(numérico, "nNumeric").Value);
+            Assert.Empty(Campo<List<TextBox>>(numérico, "txtSolución"));
+            Assert.Equal("&Clear", Campo<Button>(numérico, "CheckBtn").Text);
+        }
+
+        [Fact]
+        public void LayoutFileGivenAtTheStartIsTheOneLoaded()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".smns");
+            new Config(8, false, new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, 30), System.Drawing.Color.Black, 5, 7, 10, 20, "", "", 0, 14, 3m, "Decimal", 3).Guardar(file, new List<Carácter>());
+            ConfiguraciónCompetición cc = new ConfiguraciónCompetición { tipoEjecución = TipoEjecución.Training, EntrenamientoInicial = true };
+            NuméricoControl numérico = new NuméricoControl(cc, new Resultados(), new Récords(), null, file);
+            numérico.CreateControl();
+
+            Assert.Equal(14, Campo<NumericUpDown>(numérico, "nNumeric").Value);
+            Assert.Equal(3m, Campo<NumericUpDown>(numérico, "tNumeric").Value);
+            System.IO.File.Delete(file);
+        }
+    
+        [Fact]
+        public void BinaryLetterTableSavedAndOpenedTurnsLettersIntoBits()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".xml");
+            Binarios binarios = new Binarios();
+            List<TextBox> letras = new List<TextBox>();
+            foreach (string letra in new[] { "a", "b", "c,k", "d", "e", "f", "g", "h" })
+                letras.Add(new TextBox { Text = letra });
+            binarios.GuardaBinarios(letras);
+            binarios.GuardarConfigBinarios(file);
+
+            Binarios abiertos = new Binarios(file);
+
+            Assert.Equal("010", abiertos.LetraaBinario('K', 3));
+            System.IO.File.Delete(file);
+        }
+    }
+}
