@@ -120,5 +120,30 @@ namespace Simulador3.Tests
                 for (int y = 0; y < 50; y++)
                     Assert.Equal(esperado.GetPixel(x, y), dibujado.GetPixel(x, y));
         }
+    
+        [Fact]
+        public void ResultsTableShowsAttemptsBestConfirmedAndPoints()
+        {
+            Resultados resultados = new Resultados();
+            resultados.AñadirIntento(6, "Decimal 1 second");
+            resultados.AñadirIntento(8, "Decimal 1 second");
+            ResultadosForm form = new ResultadosForm(resultados, new ConfiguraciónCompetición { Competición = true });
+            Invoca(form, "ResultadosForm_Load", EventArgs.Empty);
+
+            DataGridViewCellCollection fila = Campo<DataGridView>(form, "dataGridView1").Rows[0].Cells;
+            Assert.Equal(new object[] { "6", "8", "8", "6", new Puntuaciones().calculaPuntosDec1s(8).ToString() },
+                new[] { fila[1].Value, fila[2].Value, fila[12].Value, fila[13].Value, fila[14].Value });
+        }
+
+        [Fact]
+        public void NewWorldRecordIsKeptAndMustThenBeBeaten()
+        {
+            Récords récords = new Récords();
+            Assert.True(récords.ComprobarRécord(10000.0, "Decimal 1 second"));
+
+            récords.GuardarNuevoRécord(10000.0, "Decimal 1 second");
+
+            Assert.False(récords.ComprobarRécord(10000.0, "Decimal 1 second"));
+        }
     }
 }
