@@ -200,13 +200,13 @@ namespace Simulador3.GeoMem
         }
 
         /// <summary>
-        /// Shape n is due n shape-times after GO. Each tick adds how late it came, in ms, and the
-        /// next interval is taken from the schedule, so the lateness does not pile up.
+        /// Shape n is due n shape-times after GO. Each tick adds how far from that time it came, in
+        /// ms, and the next interval is taken from the schedule, so the lateness does not pile up.
         /// </summary>
         private void tmr_Tick(object sender, EventArgs e)
         {
             n++;
-            retrasoTotal += reloj.Elapsed.TotalMilliseconds - (double)n * intervalo;
+            retrasoTotal += Math.Abs(reloj.Elapsed.TotalMilliseconds - (double)n * intervalo);
             if (n < respuestas.SoluciónCorrecta.Count)
             {
                 MuestraFigura();
