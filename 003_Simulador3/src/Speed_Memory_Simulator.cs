@@ -36,7 +36,9 @@ namespace Simulador3
             numérico.Dock = DockStyle.Fill;
             FormClosing += numérico.Form1_FormClosing;
             FormClosed += numérico.Form1_FormClosed;
-            Controls.Add(numérico);
+            // Under Mono a window opened before the modal loop runs stays disabled, and the
+            // numbers test opens the window of a .smss or .smms file as it loads.
+            BeginInvoke(new MethodInvoker(() => Controls.Add(numérico)));
         }
 
         public void MuestraGeoMem(ConfiguraciónCompetición configuraciónCompetición, Resultados resultados, Récords récords, ClientCommunicator client)

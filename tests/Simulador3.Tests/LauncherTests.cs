@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Communication;
 using Model.Communication;
@@ -38,6 +39,9 @@ namespace Simulador3.Tests
         [Fact]
         public void OfficialCompetitionRegistersTheCompetitorWithTheServer()
         {
+            // The communicators' events then come on the thread pool, whichever test ran before.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
             ListenerCommunicator server = new ListenerCommunicator(new ConfiguraciónCompetición().Port);
             ChampionshipCompetitorCD registration = null;
             server.AcceptCompleted += (s, e) =>
@@ -57,7 +61,8 @@ namespace Simulador3.Tests
             Call(launcher, "Connect");
             Stopwatch wait = Stopwatch.StartNew();
             while (registration == null && wait.Elapsed < TimeSpan.FromSeconds(10))
-                Application.DoEvents();
+                Thread.Sleep(50);
+            WindowsFormsSynchronizationContext.AutoInstall = true;
 
             Assert.Equal("Ana Lopez", registration.ChampionshipCompetitor.CompetitorName);
             Assert.Equal(12, registration.ChampionshipCompetitor.Seat);

@@ -21,7 +21,9 @@ namespace Simulador3.Tests
         {
             Speed_Memory_Simulator simulador = new Speed_Memory_Simulator(null, null);
             simulador.configuraciónCompetición = cc;
+            Assert.NotEqual(IntPtr.Zero, simulador.Handle);
             Llamar(simulador, "Speed_Memory_Simulator_Load", simulador, EventArgs.Empty);
+            Application.DoEvents();
             return simulador;
         }
 
