@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Simulador3;
@@ -93,6 +94,46 @@ namespace Simulador3.Tests
             Binarios abiertos = new Binarios(file);
 
             Assert.Equal("010", abiertos.LetraaBinario('K', 3));
+            System.IO.File.Delete(file);
+        }
+
+        [Fact]
+        public void BinaryLetterTableTypedAndSavedAtOnceIsTheOneWritten()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName() + ".xml");
+            Properties.Settings.Default.Binarios3 = new System.Collections.Specialized.StringCollection { "abcdefgh" };
+            ConfiguraciónCompetición cc = new ConfiguraciónCompetición { tipoEjecución = TipoEjecución.Training, EntrenamientoInicial = true };
+            NuméricoControl numérico = new NuméricoControl(cc, new Resultados(), new Récords());
+            numérico.CreateControl();
+            Campo<NumericUpDown>(numérico, "gruposBinarios").Value = 3;
+            List<TextBox> letras = Campo<List<TextBox>>(numérico, "textBoxBinarios");
+            for (int i = 0; i < 8; i++)
+                letras[i].Text = ((char)('z' - i)).ToString();
+
+            // Mono's Save dialog is a window of its own: the file name is typed into it and Save clicked.
+            Timer diálogo = new Timer { Interval = 100 };
+            diálogo.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    ComboBox nombre = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                    Button guardar = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+                    if (nombre != null && guardar != null)
+                    {
+                        diálogo.Stop();
+                        nombre.Text = file;
+                        guardar.PerformClick();
+                        return;
+                    }
+                }
+            };
+            diálogo.Start();
+            Llamar(numérico, "GuardarBinariosBtn_Click", null, EventArgs.Empty);
+            diálogo.Stop();
+
+            Binarios abiertos = new Binarios(file);
+            for (int i = 0; i < 8; i++)
+                Assert.Equal(abiertos.ConvierteaBinario(i, 3), abiertos.LetraaBinario((char)('z' - i), 3));
             System.IO.File.Delete(file);
         }
     }

@@ -61,6 +61,30 @@ namespace Simulador3.Tests
         }
 
         [Fact]
+        public void EmpezarThatSwapsToColorShapesLeavesTheReplacedNumbersTestIdle()
+        {
+            ConfiguraciónCompetición cc = new ConfiguraciónCompetición { Competición = true, tipoEjecución = TipoEjecución.OfficialCompetition };
+            using (Speed_Memory_Simulator simulador = new Speed_Memory_Simulator(null, null) { configuraciónCompetición = cc })
+            {
+                simulador.Show();
+                Application.DoEvents();
+                Numérico.Numérico numérico = (Numérico.Numérico)simulador.Controls[0];
+                Resultados resultados = (Resultados)typeof(Speed_Memory_Simulator).GetField("resultados", Privado).GetValue(simulador);
+                for (int i = 0; i < 5; i++)
+                {
+                    resultados.AñadirIntento(6, "Decimal 1 second");
+                    resultados.AñadirIntento(6, "Decimal 4 seconds");
+                }
+                ((Button)typeof(Numérico.Numérico).GetField("siguienteBtn", Privado).GetValue(numérico)).Visible = true;
+
+                Llamar(numérico, "client_ReceiveCompleted", simulador, new System.ComponentModel.AsyncCompletedEventArgs(null, false, "Empezar"));
+
+                Assert.IsType<GeoMem.GeoMem>(Assert.Single(simulador.Controls.Cast<Control>()));
+                Assert.False(((Timer)typeof(Numérico.Numérico).GetField("tmrEsperaRecibido", Privado).GetValue(numérico)).Enabled);
+            }
+        }
+
+        [Fact]
         public void JokerIsOfferedWhereNoMarkIsAboveZeroAndTheChoiceSetsIt()
         {
             ConfiguraciónCompetición cc = new ConfiguraciónCompetición { Competición = true };

@@ -262,6 +262,7 @@ namespace Simulador3.Matrices
         {
             tmr.Stop();
             Refresh();
+            splitContainer2.Panel2.Refresh();
             
             lbln.Visible = false;
             lbln.Text = " ";                       
@@ -631,6 +632,7 @@ namespace Simulador3.Matrices
                 gruposBinarios.Value = nColumnas.Value;
             }
             Refresh();
+            splitContainer2.Panel2.Refresh();
         }
 
         private void nFilas_ValueChanged(object sender, EventArgs e)
@@ -642,12 +644,14 @@ namespace Simulador3.Matrices
                 matrizMuestra.Visible = true;
             }
             Refresh();
+            splitContainer2.Panel2.Refresh();
         }
 
         private void Tamaño_ValueChanged(object sender, EventArgs e)
         {
             matrizMuestra.Visible = true;
             Refresh();
+            splitContainer2.Panel2.Refresh();
         }
         #endregion
 
@@ -1003,6 +1007,7 @@ namespace Simulador3.Matrices
             saveFileDialog.InitialDirectory = Application.StartupPath;
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
+                binarios.GuardaBinarios(textBoxBinarios);
                 binarios.GuardarConfigBinarios(saveFileDialog.FileName);
             }
         }

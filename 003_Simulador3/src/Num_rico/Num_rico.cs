@@ -125,6 +125,12 @@ namespace Simulador3.Numérico
                 if (siguienteBtn.Visible)
                 {
                     Siguiente();
+                    // Siguiente may have put GeoMem or MatrixMem in place of this control, which
+                    // then has nothing more to do with this message.
+                    if (Parent == null)
+                    {
+                        return;
+                    }
                 }
                 // Compares the text including the '&' mnemonic marker. Every other mode sets
                 // "&Training", so the click is simulated only while the button still shows its
@@ -2941,6 +2947,7 @@ namespace Simulador3.Numérico
             save.InitialDirectory = Application.StartupPath;
             if (save.ShowDialog() == DialogResult.OK)
             {
+                binarios.GuardaBinarios(textBoxBinarios);
                 binarios.GuardarConfigBinarios(save.FileName);
             }
         }

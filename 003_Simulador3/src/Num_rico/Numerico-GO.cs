@@ -956,13 +956,13 @@ namespace Simulador3.Numérico
                 this.tNumeric.Enabled = false;
                 this.TipoCmb.Enabled = false;
                 // With competitionBtn showing "Compe&tition" or in initial training, displays
-                // longer than 5 seconds get a Stop button, and so do official runs with crono.
+                // longer than 5 seconds get a Stop button, and so do runs with crono.
                 // Otherwise Check stays disabled until the display ends.
                 if ((this.competitionBtn.Text == "Compe&tition" || configuraciónCompetición.EntrenamientoInicial) && config.Segundos > 5)
                 {
                     this.CheckBtn.Text = "Stop";
                 }
-                else if (!(configuraciónCompetición.tipoEjecución == TipoEjecución.OfficialCompetition && crono))
+                else if (!crono)
                 {
                     this.CheckBtn.Text = "&Check";
                     this.CheckBtn.Enabled = false;
@@ -1008,9 +1008,9 @@ namespace Simulador3.Numérico
                 GenerarAleatorios();
                 Mostrar();
                 
-                // Official runs with crono have no automatic end: tmrCrono measures from inicial
-                // until Stop. All other runs end when tmr fires.
-                if ((configuraciónCompetición.tipoEjecución == TipoEjecución.OfficialCompetition && crono))
+                // Runs with crono have no automatic end: tmrCrono measures from inicial until Stop.
+                // All other runs end when tmr fires.
+                if (crono)
                 {
                     cronoLabel.Visible = true;
                     inicial = DateTime.Now;
