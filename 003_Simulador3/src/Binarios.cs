@@ -454,23 +454,23 @@ namespace Simulador3
         }
 
         /// <summary>
-        /// A group counts as present only when its first entry is not empty. For groups 1 to 3 the
-        /// table must hold at least one entry, because only group 4 checks Count first.
+        /// A group counts as present only when its table holds entries and its first entry is not
+        /// empty.
         /// </summary>
         public bool GrupoExistente(int grupo)
         {
             switch (grupo)
             {
                 case 1:
-                    if (binarios1[0] == "")
+                    if (binarios1.Count == 0 || binarios1[0] == "")
                         return false;
                     break;
                 case 2:
-                    if (binarios2[0] == "")
+                    if (binarios2.Count == 0 || binarios2[0] == "")
                         return false;
                     break;
                 case 3:
-                    if (binarios3[0] == "")
+                    if (binarios3.Count == 0 || binarios3[0] == "")
                         return false;
                     break;
                 case 4:

@@ -165,12 +165,12 @@ namespace Simulador3
                         SystemHelper system = new SystemHelper(this.Handle);
                         system.Mute();
 
-                        // Seat and name are required only for official mode. Seat is checked
-                        // first, then name. On failure, no connection is made and focus moves to
-                        // the empty box.
-                        if (this.PlaceTextBox.Text == string.Empty)
+                        // Seat and name are required only for official mode. Seat, a whole
+                        // number, is checked first, then name. On failure, no connection is made
+                        // and focus moves to the box at fault.
+                        if (!int.TryParse(this.PlaceTextBox.Text, out _))
                         {
-                            MessageBox.Show("Seat cannot be empty", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(this.PlaceTextBox.Text == string.Empty ? "Seat cannot be empty" : "Seat must be a whole number", "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             this.ShowInTaskbar = true;
                             this.Visible = true;
 
@@ -319,7 +319,8 @@ namespace Simulador3
                 {
                     MessageBox.Show("You need to install .NET Framework 3.5 for competition. Please download and try again", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     System.Diagnostics.Process.Start("http://www.microsoft.com/downloads/details.aspx?FamilyID=333325FD-AE52-4E35-B531-508D977D32A6&displaylang=es");
-                    Application.Exit();
+                    // The competition must not open, so the process ends here.
+                    Environment.Exit(0);
 
                 }
             }
@@ -417,8 +418,6 @@ namespace Simulador3
 
         void client_ConnectCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            // Convert.ToInt32 throws FormatException on a seat that is not a whole number. Ok only
-            // rejects an empty seat, so this line is the first place a non-numeric seat fails.
             ChampionshipCompetitor championshipCompetitor = new ChampionshipCompetitor()
             {
                 CompetitorName = nameTextBox.Text,

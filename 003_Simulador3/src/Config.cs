@@ -25,6 +25,7 @@ namespace Simulador3
             this.Sentinel = sentinel;
             this.Fuente = fuente;
             this.FColor = fColor;
+            this.SepFilas = sepFilas;
             this.SepColumnas = sepColumnas;
             this.MargenSuperior = margenSuperior;
             this.MargenIzquierdo = margenIzquierdo;
@@ -423,7 +424,7 @@ namespace Simulador3
             int margenSuperior;
             int margenIzquierdo;
 
-            StreamReader lectorArchivo = new StreamReader(f);
+            using StreamReader lectorArchivo = new StreamReader(f);
 
             lectura = lectorArchivo.ReadLine();
             this.Números = Convert.ToInt32(lectura);
@@ -462,11 +463,10 @@ namespace Simulador3
 
             lectura = lectorArchivo.ReadLine();
             margenSuperior = Convert.ToInt32(lectura);
-            // Old margins are 20 larger. A negative top margin becomes 20, not 0, while the left
-            // one clamps to 0: 15 gives 20 on top and 0 on the left, 30 gives 10 on both.
+            // Old margins are 20 larger; a negative result clamps to 0: 15 gives 0, 30 gives 10.
             margenSuperior = margenSuperior - 20;
             if (margenSuperior < 0)
-                margenSuperior = 20;
+                margenSuperior = 0;
             this.MargenSuperior = margenSuperior;
 
             lectura = lectorArchivo.ReadLine();
@@ -515,7 +515,6 @@ namespace Simulador3
             for (int repetir = 0; repetir < this.Números; repetir++)
             {
                 this.Manuales.Add(false);
-                repetir++;
             }
 
             lectorArchivo.Close();

@@ -341,11 +341,12 @@ namespace Simulador3
                         return true;
                     break;
                 case "100 Decimals":
-                    if (marca > dec100)
+                    // The 100-digit marks are times in seconds, so the lower one is the record.
+                    if (marca < dec100)
                         return true;
                     break;
                 case "100 Binary":
-                    if (marca > bin100)
+                    if (marca < bin100)
                         return true;
                     break;
 
@@ -363,7 +364,7 @@ namespace Simulador3
             {
                 case "Decimal 1 second":
                     // The comparison is repeated here, so calling this without ComprobarRécord can
-                    // never lower a record.
+                    // never worsen a record.
                     if (marca > dec1s)
                         dec1s = marca;
                     break;
@@ -420,11 +421,12 @@ namespace Simulador3
                         bin3s = (int)marca;
                     break;
                 case "100 Decimals":
-                    if (marca > dec100)
+                    // The 100-digit marks are times in seconds, so the lower one is the record.
+                    if (marca < dec100)
                         dec100 = marca;
                     break;
                 case "100 Binary":
-                    if (marca > bin100)
+                    if (marca < bin100)
                         bin100 = marca;
                     break;
             }

@@ -481,9 +481,10 @@ namespace Simulador3
         {
             // Shown modally. PointsBtn and GeoMemBtn open the same PointsForm and differ only in
             // the image loaded into it.
-            PointsForm pf = new PointsForm();
+            using PointsForm pf = new PointsForm();
             pf.pictureBox1.Image = Properties.Resources.Tablas1;
             pf.ShowDialog();
+            pf.pictureBox1.Image.Dispose();
         }
 
         /// <summary>
@@ -497,12 +498,12 @@ namespace Simulador3
             // use the default one.
             if (this.configuraciónCompetición.Exhibición == true)
             {
-                RécordsForm recordsForm2 = new RécordsForm(true);
+                using RécordsForm recordsForm2 = new RécordsForm(true);
                 recordsForm2.ShowDialog();
             }
             else
             {
-                RécordsForm recordsForm = new RécordsForm();
+                using RécordsForm recordsForm = new RécordsForm();
                 recordsForm.ShowDialog();
             }
         }
@@ -524,9 +525,10 @@ namespace Simulador3
         /// <param name="e"></param>
         private void GeoMemBtn_Click(object sender, EventArgs e)
         {
-            PointsForm pf = new PointsForm();
+            using PointsForm pf = new PointsForm();
             pf.pictureBox1.Image = Properties.Resources.TablasGeoMem;
             pf.ShowDialog();
+            pf.pictureBox1.Image.Dispose();
         }
 
         private void CalculadoraBtn_Click(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -68,6 +69,34 @@ namespace Simulador3.Tests
             Assert.Equal(12, registration.ChampionshipCompetitor.Seat);
             Assert.Equal("IM", registration.ChampionshipCompetitor.Title);
             Assert.False(string.IsNullOrEmpty(registration.ChampionshipPassword));
+        }
+
+        [Fact]
+        public void OfficialStartWithASeatThatIsNoNumberConnectsNowhere()
+        {
+            string seat = Properties.Settings.Default.Place, name = Properties.Settings.Default.Name;
+            CódigoForm launcher = new CódigoForm();
+            Field<RadioButton>(launcher, "competitionRd").Checked = true;
+            Field<RadioButton>(launcher, "officialRd").Checked = true;
+            Field<TextBox>(launcher, "PlaceTextBox").Text = "12a";
+            Field<TextBox>(launcher, "nameTextBox").Text = "Ana Lopez";
+            // The warning, and whatever else opens, is closed once as it comes.
+            System.Collections.Generic.HashSet<Form> closed = new System.Collections.Generic.HashSet<Form> { launcher };
+            System.Windows.Forms.Timer close = new System.Windows.Forms.Timer { Interval = 100 };
+            close.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(closed.Add).ToList())
+                    f.BeginInvoke(new Action(f.Close));
+            };
+            close.Start();
+
+            Call(launcher, "Ok");
+            close.Stop();
+
+            Assert.Null(Field<ClientCommunicator>(launcher, "client"));
+            Properties.Settings.Default.Place = seat;
+            Properties.Settings.Default.Name = name;
+            Properties.Settings.Default.Save();
         }
     }
 }

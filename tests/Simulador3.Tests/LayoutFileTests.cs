@@ -22,7 +22,20 @@ namespace Simulador3.Tests
             Assert.Equal(24, opened.Números);
             Assert.Equal(4m, opened.Segundos);
             Assert.Equal("Binary", opened.Tipo);
+            Assert.Equal(5, opened.SepFilas);
             Assert.Equal(new[] { new Point(15, 25), new Point(45, 25) }, opened.Coordenadas);
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void OldLayoutFileGivesEveryDigitAManualFlag()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".rc");
+            File.WriteAllLines(file, new[] { "10", "4", "Decimal", "", "5", "20", "90", "50", "49", "30", "30", "", "" });
+
+            Config opened = new Config(file);
+
+            Assert.Equal(10, opened.Manuales.Count);
             File.Delete(file);
         }
     }

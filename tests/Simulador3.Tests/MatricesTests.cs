@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Simulador3.Matrices;
@@ -52,6 +53,49 @@ namespace Simulador3.Tests
             Solución solución = AnswerFirstMatrixOnly(new ConfiguraciónCompetición { EntrenamientoInicial = true }, null);
 
             Assert.Equal("40 Points", Field<Label>(solución, "lblTotalPuntos").Text);
+        }
+
+        [Fact]
+        public void OfficialGoWaitsForTheSignalAfterTheConfigurationCloses()
+        {
+            ConfiguraciónCompetición cc = new ConfiguraciónCompetición { Competición = true, tipoEjecución = TipoEjecución.OfficialCompetition };
+            MatrixMem matrixMem = new MatrixMem(cc, new Resultados(), new Récords());
+            Call(matrixMem, "MatrixMem_Load", matrixMem, EventArgs.Empty);
+
+            Call(matrixMem, "verConfiguraciónBtn_Click", null, EventArgs.Empty);
+            Call(matrixMem, "verConfiguraciónBtn_Click", null, EventArgs.Empty);
+
+            Assert.False(Field<Button>(matrixMem, "btnGo").Enabled);
+        }
+
+        [Fact]
+        public void SampleWithVerticalLinesAndNoGroupsIsDrawn()
+        {
+            MatrixMem matrixMem = new MatrixMem(new ConfiguraciónCompetición { EntrenamientoInicial = true });
+            Call(matrixMem, "MatrixMem_Load", matrixMem, EventArgs.Empty);
+            Field<CheckBox>(matrixMem, "verticalLineChk").Checked = true;
+            Field<NumericUpDown>(matrixMem, "gruposBinarios").Value = 0;
+
+            using (Bitmap lienzo = new Bitmap(100, 100))
+            using (Graphics g = Graphics.FromImage(lienzo))
+                Call(matrixMem, "splitContainer2_Panel2_Paint", null, new PaintEventArgs(g, Rectangle.Empty));
+        }
+
+        [Fact]
+        public void NextOnTheReviewSheetReturnsToTheDisplayAndReleasesTheSheet()
+        {
+            using (MatrixMemForm form = new MatrixMemForm())
+            {
+                Matriz[] matrices = { new Matriz(2, 2, Color.Blue, "1001") };
+                ConfiguraciónCompetición cc = new ConfiguraciónCompetición { EntrenamientoInicial = true };
+                form.MuestraPlantillaSoluciónSoloMatrixMem(matrices, cc, null, new Récords());
+                Control hoja = form.Controls[0];
+
+                Call(hoja, "siguienteBtn_Click", null, EventArgs.Empty);
+
+                Assert.IsType<MatrixMem>(Assert.Single(form.Controls.Cast<Control>()));
+                Assert.True(hoja.IsDisposed);
+            }
         }
 
         [Fact]

@@ -1,8 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using Communication;
+using Model.Communication;
 using Simulador3;
 using NuméricoControl = Simulador3.Numérico.Numérico;
 using Xunit;
@@ -47,6 +53,80 @@ namespace Simulador3.Tests
             Intento(numérico, (dígito, i) => i == 0 ? (dígito == '1' ? '2' : '1') : dígito);
 
             Assert.Equal(new List<double> { 6, 0 }, resultados.IntentosDec1s);
+
+            // The correction view skips proposed digits beyond the grid.
+            Campo<List<char>>(numérico, "soluciónPropuesta").Add('1');
+            using (System.Drawing.Bitmap lienzo = new System.Drawing.Bitmap(100, 100))
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(lienzo))
+                Llamar(numérico, "panel1_Paint", null, new PaintEventArgs(g, System.Drawing.Rectangle.Empty));
+        }
+
+        [Fact]
+        public void ConfirmationThatIsNoRecordBecomesTheConfirmedMarkAndEndsConfirmation()
+        {
+            ConfiguraciónCompetición cc = new ConfiguraciónCompetición { Competición = true, tipoEjecución = TipoEjecución.Test };
+            Resultados resultados = new Resultados();
+            NuméricoControl numérico = new NuméricoControl(cc, resultados, new Récords());
+            numérico.CreateControl();
+            typeof(NuméricoControl).GetField("intentoConfirmación", Privado).SetValue(numérico, true);
+
+            Intento(numérico, (dígito, i) => dígito);
+            Intento(numérico, (dígito, i) => dígito);
+
+            Assert.Equal(6, resultados.getMarcaConfirmada("Decimal 1 second"));
+            Assert.Equal(new List<double> { 6 }, resultados.IntentosDec1s);
+        }
+
+        [Fact]
+        public void OfficialAttemptsReachTheServerAndEachSendIsAnsweredOnce()
+        {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SynchronizationContext.SetSynchronizationContext(new SynchronizationContext());
+            TcpListener libre = new TcpListener(IPAddress.Loopback, 0);
+            libre.Start();
+            int puerto = ((IPEndPoint)libre.LocalEndpoint).Port;
+            libre.Stop();
+            ListenerCommunicator servidor = new ListenerCommunicator(puerto);
+            int recibidos = 0;
+            servidor.AcceptCompleted += (s, e) =>
+            {
+                ClientCommunicator competidor = (ClientCommunicator)e.UserState;
+                competidor.ReceiveCompleted += (s2, e2) => { if (e2.UserState is AttemptCD) Interlocked.Increment(ref recibidos); competidor.ReceiveAsync(); };
+                competidor.ReceiveAsync();
+            };
+            servidor.Start();
+            servidor.AcceptAsync();
+            ClientCommunicator client = new ClientCommunicator("localhost", puerto);
+            ConfiguraciónCompetición cc = new ConfiguraciónCompetición { Competición = true, tipoEjecución = TipoEjecución.OfficialCompetition, EnableGo = true };
+            NuméricoControl numérico = new NuméricoControl(cc, new Resultados(), new Récords(), client, null);
+            numérico.CreateControl();
+
+            Intento(numérico, (dígito, i) => dígito);
+            Intento(numérico, (dígito, i) => dígito);
+            FieldInfo enviado = typeof(ClientCommunicator).GetField("SendCompleted", Privado);
+            Stopwatch espera = Stopwatch.StartNew();
+            while ((recibidos < 2 || enviado.GetValue(client) != null) && espera.Elapsed < TimeSpan.FromSeconds(10))
+                Thread.Sleep(50);
+            WindowsFormsSynchronizationContext.AutoInstall = true;
+
+            Assert.Equal(2, recibidos);
+            Assert.Null(enviado.GetValue(client));
+        }
+
+        [Fact]
+        public void RemoveManualLeavesNoSelectedCharacterManual()
+        {
+            ConfiguraciónCompetición cc = new ConfiguraciónCompetición { tipoEjecución = TipoEjecución.Training, EntrenamientoInicial = true };
+            NuméricoControl numérico = new NuméricoControl(cc, new Resultados(), new Récords());
+            numérico.CreateControl();
+            List<Carácter> seleccionados = Campo<List<Carácter>>(numérico, "listaCarácteresSeleccionados");
+            seleccionados.Add(Campo<List<Carácter>>(numérico, "listaCarácteres")[0]);
+            Campo<NumericUpDown>(numérico, "xNum").Value = 5;
+
+            Llamar(numérico, "RemoveManualBtn_Click", null, EventArgs.Empty);
+
+            Assert.DoesNotContain(Campo<List<Carácter>>(numérico, "listaCarácteres"), c => c.manual);
+            Assert.DoesNotContain(seleccionados, c => c.manual);
         }
 
         [Fact]
@@ -94,6 +174,7 @@ namespace Simulador3.Tests
             Binarios abiertos = new Binarios(file);
 
             Assert.Equal("010", abiertos.LetraaBinario('K', 3));
+            Assert.False(new Binarios(file + ".missing").GrupoExistente(1));
             System.IO.File.Delete(file);
         }
 
@@ -111,7 +192,7 @@ namespace Simulador3.Tests
                 letras[i].Text = ((char)('z' - i)).ToString();
 
             // Mono's Save dialog is a window of its own: the file name is typed into it and Save clicked.
-            Timer diálogo = new Timer { Interval = 100 };
+            System.Windows.Forms.Timer diálogo = new System.Windows.Forms.Timer { Interval = 100 };
             diálogo.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)

@@ -144,6 +144,11 @@ namespace Simulador3.Tests
             récords.GuardarNuevoRécord(10000.0, "Decimal 1 second");
 
             Assert.False(récords.ComprobarRécord(10000.0, "Decimal 1 second"));
+
+            // The 100-digit marks are times: a faster one is the record and then stands.
+            Assert.True(récords.ComprobarRécord(1, "100 Decimals"));
+            récords.GuardarNuevoRécord(1, "100 Decimals");
+            Assert.False(récords.ComprobarRécord(2, "100 Decimals"));
         }
     }
 }

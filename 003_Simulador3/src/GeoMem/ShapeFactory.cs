@@ -326,7 +326,7 @@ namespace Simulador3.GeoMem
 
         private Image CreateCircle(Color color)
         {
-            Brush brush = new SolidBrush(color);
+            using Brush brush = new SolidBrush(color);
 
             Bitmap bitmap = new Bitmap(sideLength, sideLength);
             using (Graphics graphics = Graphics.FromImage(bitmap))
@@ -343,7 +343,7 @@ namespace Simulador3.GeoMem
 
         private Image CreateTriangle(Color color)
         {
-            Brush brush = new SolidBrush(color);
+            using Brush brush = new SolidBrush(color);
 
             // This is the height of an equilateral triangle: sqrt(360² - 180²) = sqrt(97200) ≈
             // 311.8, which rounds to 312.
@@ -365,7 +365,7 @@ namespace Simulador3.GeoMem
         private void DrawPolygon(Graphics graphics, IEnumerable<Point> points, Brush brush)
         {
             // Draws the polygon in black. Then, inside, a bit smaller, in its own colour.
-            Brush blackBrush = new SolidBrush(Color.Black);
+            using Brush blackBrush = new SolidBrush(Color.Black);
             int maxLength = Math.Max(points.Max(p => p.X), points.Max(p => p.Y));
 
             // The inner copy is scaled by (max - penWidth) / max and then moved right and down by
@@ -383,7 +383,7 @@ namespace Simulador3.GeoMem
 
         private Image CreateSquare(Color color)
         {
-            Brush brush = new SolidBrush(color);
+            using Brush brush = new SolidBrush(color);
 
             Bitmap bitmap = new Bitmap(sideLength, sideLength);
             Point[] points = new Point[4];
@@ -431,7 +431,7 @@ namespace Simulador3.GeoMem
             int sideLengthA = sideLength;
             // 360 / 1.618 = 222.5, truncated to 222, so the bitmap is 222 wide and 360 tall.
             int sideLengthB = (int)(sideLengthA / 1.618);
-            Brush brush = new SolidBrush(color);
+            using Brush brush = new SolidBrush(color);
 
             Bitmap bitmap = new Bitmap(sideLengthB, sideLengthA);
 
@@ -447,7 +447,7 @@ namespace Simulador3.GeoMem
 
         private Image CreateStar(Color color)
         {
-            Brush brush = new SolidBrush(color);
+            using Brush brush = new SolidBrush(color);
             int pointCount = 5;
 
             Bitmap bitmap = new Bitmap(sideLength, sideLength);
@@ -494,7 +494,7 @@ namespace Simulador3.GeoMem
 
         private Image CreateRegularPolygon(int verticeCount, Color color, int maxLength, double angleOffset = 0)
         {
-            Brush brush = new SolidBrush(color);
+            using Brush brush = new SolidBrush(color);
             double angle;
             double stepAngle = 2 * Math.PI / verticeCount;
             List<PointF> points = new List<PointF>();

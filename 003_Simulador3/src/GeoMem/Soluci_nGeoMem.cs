@@ -438,7 +438,8 @@ namespace Simulador3.GeoMem
                     Attempt = att,
                     ChampionshipPassword = this.configuraciónCompetición.CódigoSeguridad
                 };
-                // The handler stays subscribed, so a failed retry prompts again.
+                // The handler is attached for this send; a retry attaches it again, so a failed
+                // retry prompts again.
                 client.SendCompleted += client_SendCompleted;
                 client.SendAsync(transfer4CD, 3);
             }
@@ -446,6 +447,7 @@ namespace Simulador3.GeoMem
 
         private void client_SendCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            client.SendCompleted -= client_SendCompleted;
             if (e.Error != null)
             {
                 DialogResult resultado = MessageBox.Show("Error al enviar los datos. ¿Desea reintentarlo?"
@@ -455,6 +457,7 @@ namespace Simulador3.GeoMem
                     // Retry resends whatever arrived as e.UserState, with the same second argument
                     // 3 as the first send.
                     object state = e.UserState;
+                    client.SendCompleted += client_SendCompleted;
                     client.SendAsync(state, 3);
                 }
             }
@@ -510,6 +513,7 @@ namespace Simulador3.GeoMem
                     numérico.Dock = DockStyle.Fill;
                     parent.Controls.Add(numérico);
                     parent.Controls.Remove(this);
+                    this.Dispose();
                 }
             }
         }

@@ -283,6 +283,11 @@ namespace Simulador3.Matrices
                     // it from its parent. The cast throws InvalidCastException if the host is a
                     // different form type.
                     Speed_Memory_Simulator form=(Speed_Memory_Simulator)this.Parent;
+                    // This control is leaving, so it no longer handles the client's messages.
+                    if (client != null)
+                    {
+                        client.ReceiveCompleted -= client_ReceiveCompleted;
+                    }
                     this.Dispose();
                     form.MuestraPlantillaSoluciónMatrixMem((int)gruposBinarios.Value,
                         matrices, configuraciónCompetición, resultados, récords, client);
@@ -690,9 +695,10 @@ namespace Simulador3.Matrices
             Point p1 = new Point();
             Point p2 = new Point();
 
-            if (verticalLineChk.Checked)
+            // With zero groups there is no group width to space the vertical lines by.
+            if (verticalLineChk.Checked && this.gruposBinarios.Value > 0)
             {
-                Pen pen = new Pen(colorDialogLine.Color, 2);
+                using Pen pen = new Pen(colorDialogLine.Color, 2);
 
                 
                 // Vertical lines start one group to the right of the last drawn grid's left edge
@@ -716,7 +722,7 @@ namespace Simulador3.Matrices
 
             if (horizontalLineChk.Checked)
             {
-                Pen pen = new Pen(colorDialogLineH.Color, 2);
+                using Pen pen = new Pen(colorDialogLineH.Color, 2);
 
                 // Horizontal lines fall every two rows, starting below the first two rows of a
                 // grid whose top is at 60. Size 60 gives y = 180, 300, and so on.
@@ -875,6 +881,7 @@ namespace Simulador3.Matrices
                     {
                         fs.Close();
                     }
+                    MessageBox.Show("Configuration not saved", "Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             ResultsBtn.Focus();
@@ -886,7 +893,7 @@ namespace Simulador3.Matrices
             {
                 ConfigTab.Visible = true;
                 // Go stays disabled while the configuration tabs are open, and CierraConfig
-                // enables it again.
+                // decides whether it comes back.
                 btnGo.Enabled = false;
             }
             else CierraConfig();
@@ -904,7 +911,10 @@ namespace Simulador3.Matrices
             RellenarGruposBinarios((int)gruposBinarios.Value);            
             ConfigTab.Visible = false;            
             verConfiguraciónBtn.Enabled = true;            
-            btnGo.Enabled = true;
+            // In an official competition Go comes back only with EnableGo or once the start
+            // signal's countdown has run out.
+            btnGo.Enabled = configuraciónCompetición.tipoEjecución != TipoEjecución.OfficialCompetition
+                || configuraciónCompetición.EnableGo || tiempoEsperaRecibidoRestante <= 0;
             ResultsBtn.Focus();
         }
 

@@ -227,7 +227,8 @@ namespace Simulador3.Matrices
                     Attempt = att,
                     ChampionshipPassword = configuraciónCompetición.CódigoSeguridad
                 };
-                // The handler stays subscribed, so a failed retry prompts again.
+                // The handler is attached for this send; a retry attaches it again, so a failed
+                // retry prompts again.
                 client.SendCompleted += client_SendCompleted;
                 client.SendAsync(transfer4CD, 3);
             }
@@ -256,12 +257,14 @@ namespace Simulador3.Matrices
 
         private void client_SendCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            client.SendCompleted -= client_SendCompleted;
             if (e.Error != null)
             {
                 DialogResult resultado = MessageBox.Show("Error al enviar los datos. ¿Desea reintentarlo?"
                     , "Error al enviar datos", MessageBoxButtons.RetryCancel);
                 if (resultado == DialogResult.Retry)
                 {
+                    client.SendCompleted += client_SendCompleted;
                     client.SendAsync(e.UserState, 3);
                 }
             }
@@ -279,6 +282,7 @@ namespace Simulador3.Matrices
                 numérico.Dock = DockStyle.Fill;
                 parent.Controls.Add(numérico);
                 parent.Controls.Remove(this);
+                this.Dispose();
             }
             else
             {

@@ -146,9 +146,9 @@ namespace Simulador3.Matrices
         private void siguienteBtn_Click(object sender, EventArgs e)
         {
             // Parent must be a MatrixMemForm or the cast throws. With no parent the click does
-            // nothing.
+            // nothing. Parent is read before Dispose, which removes this control from it.
             MatrixMemForm matrixMemForm = (MatrixMemForm)Parent;
-            if (matrixMemForm != null) { matrixMemForm.MuestraMatrixMem(configuraciónCompetición, resultados, récords); }
+            if (matrixMemForm != null) { this.Dispose(); matrixMemForm.MuestraMatrixMem(configuraciónCompetición, resultados, récords); }
         }
 
         #region eventos para que se vea el dibujo perfectamente en el panel
@@ -224,6 +224,8 @@ namespace Simulador3.Matrices
             foreach (Label label in matricesLabel)
             {
                 splitContainer1.Panel2.Controls.Remove(label);
+                label.Font.Dispose();
+                label.Dispose();
             }
         }
 

@@ -1112,9 +1112,9 @@ namespace Simulador3.Numérico
         private void panel1_Paint(object sender, PaintEventArgs e)
         {
 
-            SolidBrush c = new SolidBrush(config.FColor);
-            SolidBrush mal = new SolidBrush(System.Drawing.Color.Gray);
-            Pen p = new Pen(Color.Blue);
+            using SolidBrush c = new SolidBrush(config.FColor);
+            using SolidBrush mal = new SolidBrush(System.Drawing.Color.Gray);
+            using Pen p = new Pen(Color.Blue);
             // The correction view replaces the grid only outside amateur mode.
             if (!corrigiendo || configuraciónCompetición.Amateur)
             {
@@ -1140,7 +1140,7 @@ namespace Simulador3.Numérico
                 int i = 0;
                 foreach (var item in soluciónPropuesta)
                 {
-                    if (soluciónPropuesta[i] == listaCarácteresOrdenada[i].Valor)
+                    if (i < listaCarácteresOrdenada.Count && soluciónPropuesta[i] == listaCarácteresOrdenada[i].Valor)
                     {
                         c.Color = System.Drawing.Color.Green;
                     }
@@ -3037,8 +3037,9 @@ namespace Simulador3.Numérico
             ManualChk.Visible = false;
             ResetearContadores();
             Recolocar();
-            // This runs after Recolocar, and any characters still selected are shifted by the
-            // reset through the ValueChanged handlers.
+            // Recolocar has rebuilt the characters, so the selection is cleared first and the
+            // ValueChanged handlers that the reset fires move nothing and set nothing manual.
+            listaCarácteresSeleccionados.Clear();
             movidoX = movidoY = xNum.Value = YNum.Value = 0;
         }
 

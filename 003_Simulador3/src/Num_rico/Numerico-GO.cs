@@ -308,6 +308,16 @@ namespace Simulador3.Numérico
                             }
                         }
                     }
+                    else
+                    {
+                        // As with a half mark, a confirmation that is not a record ends
+                        // confirmation mode and becomes the confirmed mark.
+                        if (intentoConfirmación)
+                        {
+                            intentoConfirmación = false;
+                            resultados.setMarcaConfirmada(marca, prueba);
+                        }
+                    }
                 }
                 else if (correctos == listaCarácteres.Count - 1 && correctos >= (resultados.MejorIntento(pruebaLbl.Text)-1) &&
                          resultados.MejorIntento(pruebaLbl.Text)>=dígitosDecimales() && correctos >= dígitosDecimales() && config.Tipo=="Decimal" &&
@@ -460,6 +470,8 @@ namespace Simulador3.Numérico
 
         void client_SendCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            // The handler is attached for one send at a time, so each attempt answers once.
+            client.SendCompleted -= new EventHandler<AsyncCompletedEventArgs>(client_SendCompleted);
             if (e.Error != null)
             {
                  DialogResult result = MessageBox.Show("Error sending data. Try again?", "Error sending data", MessageBoxButtons.RetryCancel, MessageBoxIcon.Warning);
@@ -469,6 +481,7 @@ namespace Simulador3.Numérico
                      // argument. Cancel only ticks the GO checkbox when the competition has GO
                      // disabled.
                      object userToken = e.UserState;
+                     client.SendCompleted += new EventHandler<AsyncCompletedEventArgs>(client_SendCompleted);
                      client.SendAsync(userToken, 3);
                  }
                  else
