@@ -24,7 +24,7 @@ namespace Simulador3
 
         #region Public Properties
         public ChampionshipCompetitor championshipCompetitor { get; set; }
-        #endregion;
+        #endregion
 
         #region Fields
 
@@ -52,7 +52,7 @@ namespace Simulador3
         /// Initializes a new instance of the <see cref="CódigoForm"/> class.
         /// </summary>
         /// 
-        [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "Simulador3.CodigoForm.#.ctor(System.String)", Justification = "Private method"), SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "Simulador3.CodigoForm.#.ctor(System.String)", Justification = "Private method")]
+        [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "Simulador3.CodigoForm.#.ctor(System.String)", Justification = "Private method")]
         public CódigoForm(string file)
         {
             // This overload never calls InitializeComponent, so none of the controls exist. It
@@ -263,9 +263,7 @@ namespace Simulador3
         /// <param name="file">The file.</param>
         private void AbreSimulador(string file)
         {
-#pragma warning disable 0219
             Speed_Memory_Simulator competitionSimulator = new Speed_Memory_Simulator(null, file);
-#pragma warning restore 0219
             competitionSimulator.configuraciónCompetición = configuraciónCompetición;
             competitionSimulator.ShowDialog();
         }
@@ -367,13 +365,11 @@ namespace Simulador3
         /// </summary>
         private void EjecutarTest()
         {
-#pragma warning disable 0219
             // This is modal, so OKBtn_Click reads DelayTest only after the test window closes.
             // Test is set to true on the shared configuration; each competition branch in Ok sets
             // it back to false, except Schools and Exhibition only when the corresponding radio is
             // checked.
             GeoMemForm geomem = new GeoMemForm(null);
-#pragma warning restore 0219
             this.configuraciónCompetición.Test = true;
             geomem.Text = TEST;
             geomem.configuraciónCompetición = this.configuraciónCompetición;
@@ -425,7 +421,7 @@ namespace Simulador3
                 Title = titleComboBox.Text
             };
 
-            ChampionshipCompetitorCD championshipCompetitionCompetitorData = new ChampionshipCompetitorCD()
+            ChampionshipCompetitorCD championshipCompetitorData = new ChampionshipCompetitorCD()
             {
                 ChampionshipCompetitor = championshipCompetitor,
                 ChampionshipPassword = SECURITYCODE
@@ -434,7 +430,7 @@ namespace Simulador3
             // The send handler is attached only once the connection attempt has completed. It is
             // detached again in Ok.
             client.SendCompleted += new EventHandler<AsyncCompletedEventArgs>(client_SendCompleted);
-            client.SendAsync(championshipCompetitionCompetitorData, 0);
+            client.SendAsync(championshipCompetitorData, 0);
             this.configuraciónCompetición.Host = hostTextBox.Text;
 
         }

@@ -25,13 +25,9 @@ namespace Simulador3
 
         public Carácter(int id, char carácter, Point coordenadas, Point separación)
         {
-            Point p1 = new Point();
-            p1.X = coordenadas.X;
-            p1.Y = coordenadas.Y;
-
             this.Id = id;
             this.Valor = carácter;
-            this.Coordenadas = p1;
+            this.Coordenadas = coordenadas;
             this.manual = false;
             this.SeparaciónManual = separación;
         }

@@ -101,24 +101,24 @@ namespace Simulador3
         /// </summary>
         public int dígitosMaxPrueba(string prueba)
         {
-            int r = 0;
+            int dígitosMax = 0;
 
             switch (prueba)
             {
                 case "Decimal 1 second":
-                    r = dígitosMaxDec1s;
+                    dígitosMax = dígitosMaxDec1s;
                     break;
                 case "Decimal 4 seconds":
-                    r = dígitosMaxDec4s;
+                    dígitosMax = dígitosMaxDec4s;
                     break;
                 case "Binary 1 second":
-                    r = dígitosMaxBin1s;
+                    dígitosMax = dígitosMaxBin1s;
                     break;
                 case "Binary 4 seconds":
-                    r= dígitosMaxBin4s;
+                    dígitosMax = dígitosMaxBin4s;
                     break;
             }
-            return r;
+            return dígitosMax;
         }
 
         public Config ConfigDec1s { get; set; }

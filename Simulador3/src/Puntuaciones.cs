@@ -245,8 +245,7 @@ namespace Simulador3
         /// </summary>
         public int calculaPuntosMatrices(int correctas, int celdas)
         {
-            int puntos = (celdas * correctas * 10);
-            return puntos;
+            return celdas * correctas * 10;
         }
         /// <summary>
         /// Passes only if the total and every one of the six disciplines reach their minimums. A
@@ -1107,7 +1106,7 @@ namespace Simulador3
         /// </summary>
         public double getMarcaConfirmada(string prueba)
         {
-            List<double> topDos = new List<double>(11);
+            List<double> marcas = new List<double>(11);
 
             try
             {
@@ -1116,83 +1115,83 @@ namespace Simulador3
                     case "Decimal 1 second":
                         foreach (double valor in intentosDec1s)
                         {
-                            topDos.Add(valor);
+                            marcas.Add(valor);
                         }
-                        topDos.Add(ConfirmadoDec1s);
+                        marcas.Add(ConfirmadoDec1s);
                         break;
                     case "Decimal 4 seconds":
                         foreach (double valor in intentosDec4s)
                         {
-                            topDos.Add(valor);
+                            marcas.Add(valor);
                         }
-                        topDos.Add(ConfirmadoDec4s);
+                        marcas.Add(ConfirmadoDec4s);
                         break;
                     case "Binary 1 second":
                         foreach (double valor in intentosBin1s)
                         {
-                            topDos.Add(valor);
+                            marcas.Add(valor);
                         }
-                        topDos.Add(ConfirmadoBin1s);
+                        marcas.Add(ConfirmadoBin1s);
                         break;
                     case "Binary 4 seconds":
                         foreach (double valor in intentosBin4s)
                         {
-                            topDos.Add(valor);
+                            marcas.Add(valor);
                         }
-                        topDos.Add(ConfirmadoBin4s);
+                        marcas.Add(ConfirmadoBin4s);
                         break;
                     case "Decimal 0.5 seconds":
                         foreach (double valor in intentosDec05s)
                         {
-                            topDos.Add(valor);
+                            marcas.Add(valor);
                         }
-                        topDos.Add(ConfirmadoDec05s);
+                        marcas.Add(ConfirmadoDec05s);
                         break;
                     case "Decimal 2 seconds":
                         foreach (double valor in intentosDec2s)
                         {
-                            topDos.Add(valor);
+                            marcas.Add(valor);
                         }
-                        topDos.Add(ConfirmadoDec2s);
+                        marcas.Add(ConfirmadoDec2s);
                         break;
                     case "Decimal 3 seconds":
                         foreach (double valor in intentosDec3s)
                         {
-                            topDos.Add(valor);
+                            marcas.Add(valor);
                         }
-                        topDos.Add(ConfirmadoDec3s);
+                        marcas.Add(ConfirmadoDec3s);
                         break;
                     case "Binary 0.5 seconds":
                         foreach (double valor in intentosBin05s)
                         {
-                            topDos.Add(valor);
+                            marcas.Add(valor);
                         }
-                        topDos.Add(ConfirmadoBin05s);
+                        marcas.Add(ConfirmadoBin05s);
                         break;
                     case "Binary 2 seconds":
                         foreach (double valor in intentosBin2s)
                         {
-                            topDos.Add(valor);
+                            marcas.Add(valor);
                         }
-                        topDos.Add(ConfirmadoBin2s);
+                        marcas.Add(ConfirmadoBin2s);
                         break;
                     case "Binary 3 seconds":
                         foreach (double valor in intentosBin3s)
                         {
-                            topDos.Add(valor);
+                            marcas.Add(valor);
                         }
-                        topDos.Add(ConfirmadoBin3s);
+                        marcas.Add(ConfirmadoBin3s);
                         break;
                 }
-                // topDos holds every attempt plus the stored confirmed mark, so removing one copy
+                // marcas holds every attempt plus the stored confirmed mark, so removing one copy
                 // of the largest and taking the maximum again gives the second-highest value.
                 // Example: attempts 30 and 45 with a confirmed mark of 0 give [30, 45, 0]; 45 is
                 // removed and 30 is returned. Remove drops only one copy, so [45, 45, 0] returns
                 // 45. With no attempts the list holds only the confirmed mark and the result is 0.
-                if(topDos.Count > 1)
+                if(marcas.Count > 1)
                 {
-                    topDos.Remove(topDos.Max());
-                    return topDos.Max();
+                    marcas.Remove(marcas.Max());
+                    return marcas.Max();
                 }
                 else
                 {

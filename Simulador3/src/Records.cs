@@ -440,118 +440,118 @@ namespace Simulador3
         {
             // For a test name with no case below, all five entries stay null and the row shows
             // empty cells.
-            string[] array = new string[5];
+            string[] fila = new string[5];
             switch (prueba)
             {
                 case "Decimal 1 second":
-                    array[0] = prueba;
-                    array[1] = dec1s.ToString();
-                    array[2] = dec1sPersona;
-                    array[3] = dec1sFecha.ToShortDateString();
-                    array[4] = dec1sLugar;
+                    fila[0] = prueba;
+                    fila[1] = dec1s.ToString();
+                    fila[2] = dec1sPersona;
+                    fila[3] = dec1sFecha.ToShortDateString();
+                    fila[4] = dec1sLugar;
                     break;
                 case "Decimal 4 seconds":
-                    array[0] = prueba;
-                    array[1] = dec4s.ToString();
-                    array[2] = dec4sPersona;
-                    array[3] = dec4sFecha.ToShortDateString();
-                    array[4] = dec4sLugar;
+                    fila[0] = prueba;
+                    fila[1] = dec4s.ToString();
+                    fila[2] = dec4sPersona;
+                    fila[3] = dec4sFecha.ToShortDateString();
+                    fila[4] = dec4sLugar;
                     break;
                 // These display keys must match exactly the strings RécordsForm passes, including
                 // "Color shapes" and "Total points" as written here.
                 case "Color shapes":
-                    array[0] = prueba;
-                    array[1] = colorShapes.ToString();
-                    array[2] = colorShapesPersona;
-                    array[3] = colorShapesFecha.ToShortDateString();
-                    array[4] = colorShapesLugar;
+                    fila[0] = prueba;
+                    fila[1] = colorShapes.ToString();
+                    fila[2] = colorShapesPersona;
+                    fila[3] = colorShapesFecha.ToShortDateString();
+                    fila[4] = colorShapesLugar;
                     break;
                 case "Binary 1 second":
-                    array[0] = prueba;
-                    array[1] = bin1s.ToString();
-                    array[2] = bin1sPersona;
-                    array[3] = bin1sFecha.ToShortDateString();
-                    array[4] = bin1sLugar;
+                    fila[0] = prueba;
+                    fila[1] = bin1s.ToString();
+                    fila[2] = bin1sPersona;
+                    fila[3] = bin1sFecha.ToShortDateString();
+                    fila[4] = bin1sLugar;
                     break;
                 case "Binary 4 seconds":
-                    array[0] = prueba;
-                    array[1] = bin4s.ToString();
-                    array[2] = bin4sPersona;
-                    array[3] = bin4sFecha.ToShortDateString();
-                    array[4] = bin4sLugar;
+                    fila[0] = prueba;
+                    fila[1] = bin4s.ToString();
+                    fila[2] = bin4sPersona;
+                    fila[3] = bin4sFecha.ToShortDateString();
+                    fila[4] = bin4sLugar;
                     break;
                 case "Matrices":
-                    array[0] = prueba;
-                    array[1] = matrices.ToString();
-                    array[2] = matricesPersona;
-                    array[3] = matricesFecha.ToShortDateString();
-                    array[4] = matricesLugar;
+                    fila[0] = prueba;
+                    fila[1] = matrices.ToString();
+                    fila[2] = matricesPersona;
+                    fila[3] = matricesFecha.ToShortDateString();
+                    fila[4] = matricesLugar;
                     break;
                 case "Total points":
-                    array[0] = prueba;
-                    array[1] = totalPuntuación.ToString();
-                    array[2] = totalPuntuaciónPersona;
-                    array[3] = totalPuntuaciónFecha.ToShortDateString();
-                    array[4] = totalPuntuaciónLugar;
+                    fila[0] = prueba;
+                    fila[1] = totalPuntuación.ToString();
+                    fila[2] = totalPuntuaciónPersona;
+                    fila[3] = totalPuntuaciónFecha.ToShortDateString();
+                    fila[4] = totalPuntuaciónLugar;
                     break;
                 case "Decimal 0.5 seconds":
-                    array[0] = prueba;
-                    array[1] = dec05s.ToString();
-                    array[2] = dec05sPersona;
-                    array[3] = dec05sFecha.ToShortDateString();
-                    array[4] = dec05sLugar;
+                    fila[0] = prueba;
+                    fila[1] = dec05s.ToString();
+                    fila[2] = dec05sPersona;
+                    fila[3] = dec05sFecha.ToShortDateString();
+                    fila[4] = dec05sLugar;
                     break;
                 case "Decimal 2 seconds":
-                    array[0] = prueba;
-                    array[1] = dec2s.ToString();
-                    array[2] = dec2sPersona;
-                    array[3] = dec2sFecha.ToShortDateString();
-                    array[4] = dec2sLugar;
+                    fila[0] = prueba;
+                    fila[1] = dec2s.ToString();
+                    fila[2] = dec2sPersona;
+                    fila[3] = dec2sFecha.ToShortDateString();
+                    fila[4] = dec2sLugar;
                     break;
                 case "Decimal 3 seconds":
-                    array[0] = prueba;
-                    array[1] = dec3s.ToString();
-                    array[2] = dec3sPersona;
-                    array[3] = dec3sFecha.ToShortDateString();
-                    array[4] = dec3sLugar;
+                    fila[0] = prueba;
+                    fila[1] = dec3s.ToString();
+                    fila[2] = dec3sPersona;
+                    fila[3] = dec3sFecha.ToShortDateString();
+                    fila[4] = dec3sLugar;
                     break;
                 case "Binary 0.5 seconds":
-                    array[0] = prueba;
-                    array[1] = bin05s.ToString();
-                    array[2] = bin05sPersona;
-                    array[3] = bin05sFecha.ToShortDateString();
-                    array[4] = bin05sLugar;
+                    fila[0] = prueba;
+                    fila[1] = bin05s.ToString();
+                    fila[2] = bin05sPersona;
+                    fila[3] = bin05sFecha.ToShortDateString();
+                    fila[4] = bin05sLugar;
                     break;
                 case "Binary 2 seconds":
-                    array[0] = prueba;
-                    array[1] = bin2s.ToString();
-                    array[2] = bin2sPersona;
-                    array[3] = bin2sFecha.ToShortDateString();
-                    array[4] = bin2sLugar;
+                    fila[0] = prueba;
+                    fila[1] = bin2s.ToString();
+                    fila[2] = bin2sPersona;
+                    fila[3] = bin2sFecha.ToShortDateString();
+                    fila[4] = bin2sLugar;
                     break;
                 case "Binary 3 seconds":
-                    array[0] = prueba;
-                    array[1] = bin3s.ToString();
-                    array[2] = bin3sPersona;
-                    array[3] = bin3sFecha.ToShortDateString();
-                    array[4] = bin3sLugar;
+                    fila[0] = prueba;
+                    fila[1] = bin3s.ToString();
+                    fila[2] = bin3sPersona;
+                    fila[3] = bin3sFecha.ToShortDateString();
+                    fila[4] = bin3sLugar;
                     break;
                 case "100 Binary":
-                    array[0] = prueba;
-                    array[1] = bin100.ToString();
-                    array[2] = bin100Persona;
-                    array[3] = bin100Fecha.ToShortDateString();
-                    array[4] = bin100Lugar;
+                    fila[0] = prueba;
+                    fila[1] = bin100.ToString();
+                    fila[2] = bin100Persona;
+                    fila[3] = bin100Fecha.ToShortDateString();
+                    fila[4] = bin100Lugar;
                     break;
                 case "100 Decimals":
-                    array[0] = prueba;
-                    array[1] = dec100.ToString();
-                    array[2] = dec100Persona;
-                    array[3] = dec100Fecha.ToShortDateString();
-                    array[4] = dec100Lugar;
+                    fila[0] = prueba;
+                    fila[1] = dec100.ToString();
+                    fila[2] = dec100Persona;
+                    fila[3] = dec100Fecha.ToShortDateString();
+                    fila[4] = dec100Lugar;
                     break;
             }
-            return array;
+            return fila;
         }
     }
 }

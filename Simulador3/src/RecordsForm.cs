@@ -40,41 +40,24 @@ namespace Simulador3
             if (!exhibición)
             {
                 // Rows appear in the order they are added below.
-                string[] aux = new string[5], aux2 = new string[5], aux3 = new string[5], aux4 = new string[5], aux5 = new string[5], aux6 = new string[5], aux7 = new string[5];
-                aux = objetoRecords.RécordsaString("Decimal 1 second");
-                aux2 = objetoRecords.RécordsaString("Decimal 4 seconds");
-                aux3 = objetoRecords.RécordsaString("Color shapes");
-                aux4 = objetoRecords.RécordsaString("Binary 1 second");
-                aux5 = objetoRecords.RécordsaString("Binary 4 seconds");
-                aux6 = objetoRecords.RécordsaString("Matrices");
-                aux7 = objetoRecords.RécordsaString("Total points");
-                dataGridView1.Rows.Add(aux);
-                dataGridView1.Rows.Add(aux2);
-                dataGridView1.Rows.Add(aux3);
-                dataGridView1.Rows.Add(aux4);
-                dataGridView1.Rows.Add(aux5);
-                dataGridView1.Rows.Add(aux6);
-                dataGridView1.Rows.Add(aux7);
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Decimal 1 second"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Decimal 4 seconds"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Color shapes"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Binary 1 second"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Binary 4 seconds"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Matrices"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Total points"));
             }
             else
             {
-                string[] aux = new string[5], aux2 = new string[5], aux3 = new string[5], aux4 = new string[5], aux5 = new string[5], aux6 = new string[5], aux7 = new string[5], aux8 = new string[5];
-                aux = objetoRecords.RécordsaString("Decimal 0.5 seconds");
-                aux2 = objetoRecords.RécordsaString("Decimal 2 seconds");
-                aux3 = objetoRecords.RécordsaString("Decimal 3 seconds");
-                aux4 = objetoRecords.RécordsaString("Binary 0.5 seconds");
-                aux5 = objetoRecords.RécordsaString("Binary 2 seconds");
-                aux6 = objetoRecords.RécordsaString("Binary 3 seconds");
-                aux7 = objetoRecords.RécordsaString("100 Decimals");
-                aux8 = objetoRecords.RécordsaString("100 Binary");
-                dataGridView1.Rows.Add(aux);
-                dataGridView1.Rows.Add(aux2);
-                dataGridView1.Rows.Add(aux3);
-                dataGridView1.Rows.Add(aux4);
-                dataGridView1.Rows.Add(aux5);
-                dataGridView1.Rows.Add(aux6);
-                dataGridView1.Rows.Add(aux7);
-                dataGridView1.Rows.Add(aux8);
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Decimal 0.5 seconds"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Decimal 2 seconds"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Decimal 3 seconds"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Binary 0.5 seconds"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Binary 2 seconds"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("Binary 3 seconds"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("100 Decimals"));
+                dataGridView1.Rows.Add(objetoRecords.RécordsaString("100 Binary"));
                 // The grid has no scroll bars, so it grows by one row height of 24 px to fit the
                 // eighth exhibition row.
                 dataGridView1.Size = new Size(dataGridView1.Size.Width, dataGridView1.Size.Height + 24);

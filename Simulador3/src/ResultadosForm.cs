@@ -195,7 +195,7 @@ namespace Simulador3
         private void RellenaDataGrid()
         {
             int c;
-            double tiempoExhibiciones = 0;
+            double confirmadoExhibición = 0;
             string[] resultadosExhibición;
             int i, total = 0;
             Puntuaciones puntuaciones = new Puntuaciones();
@@ -203,7 +203,6 @@ namespace Simulador3
 
             if (this.configuraciónCompetición.Exhibición == true)
             {
-                tiempoExhibiciones = 0;
                 // The 15 slots match the grid columns. Slot 0 is Test, 1 to 10 are the attempts,
                 // 11 is Joker, 12 Best, 13 Confirmed and 14 Points. Attempts fill from slot 1, so
                 // an eleventh attempt lands in Joker.
@@ -221,33 +220,33 @@ namespace Simulador3
                 try
                 {
                     resultadosExhibición[12] = this.intentosExhibición.Max().ToString();
-                    // A test not listed here leaves tiempoExhibiciones at 0, so Confirmed then
+                    // A test not listed here leaves confirmadoExhibición at 0, so Confirmed then
                     // comes from the second-best attempt alone.
                     switch (configuraciónCompetición.Prueba)                    
                     {
                         case Prueba.Decimal05Seconds:
                             resultadosExhibición[13] = this.resultados.ConfirmadoDec05s.ToString();
-                            tiempoExhibiciones = this.resultados.ConfirmadoDec05s;
+                            confirmadoExhibición = this.resultados.ConfirmadoDec05s;
                             break;
                         case Prueba.Decimal2Seconds:
                             resultadosExhibición[13] = this.resultados.ConfirmadoDec2s.ToString();
-                            tiempoExhibiciones = this.resultados.ConfirmadoDec2s;
+                            confirmadoExhibición = this.resultados.ConfirmadoDec2s;
                             break;
                         case Prueba.Decimal3Seconds:
                             resultadosExhibición[13] = this.resultados.ConfirmadoDec3s.ToString();
-                            tiempoExhibiciones = this.resultados.ConfirmadoDec3s;
+                            confirmadoExhibición = this.resultados.ConfirmadoDec3s;
                             break;
                         case Prueba.Binary05Seconds:
                             resultadosExhibición[13] = this.resultados.ConfirmadoBin05s.ToString();
-                            tiempoExhibiciones = this.resultados.ConfirmadoBin05s;
+                            confirmadoExhibición = this.resultados.ConfirmadoBin05s;
                             break;
                         case Prueba.Binary2Seconds:
                             resultadosExhibición[13] = this.resultados.ConfirmadoBin2s.ToString();
-                            tiempoExhibiciones = this.resultados.ConfirmadoBin2s;
+                            confirmadoExhibición = this.resultados.ConfirmadoBin2s;
                             break;
                         case Prueba.Binary3Seconds:
                             resultadosExhibición[13] = this.resultados.ConfirmadoBin3s.ToString();
-                            tiempoExhibiciones = this.resultados.ConfirmadoBin3s;
+                            confirmadoExhibición = this.resultados.ConfirmadoBin3s;
                             break;                                                                
                     }
                     // Only one copy of the highest attempt is removed, so a tie keeps the equal
@@ -256,9 +255,9 @@ namespace Simulador3
                     // list is now empty, so the next Max throws and Confirmed keeps the stored
                     // value.
                     this.intentosExhibición.Remove(this.intentosExhibición.Max());
-                    if (tiempoExhibiciones > this.intentosExhibición.Max())
+                    if (confirmadoExhibición > this.intentosExhibición.Max())
                     {
-                        resultadosExhibición[13] = tiempoExhibiciones.ToString();
+                        resultadosExhibición[13] = confirmadoExhibición.ToString();
                     }
                     else
                     {
@@ -498,8 +497,8 @@ namespace Simulador3
             // use the default one.
             if (this.configuraciónCompetición.Exhibición == true)
             {
-                using RécordsForm recordsForm2 = new RécordsForm(true);
-                recordsForm2.ShowDialog();
+                using RécordsForm recordsForm = new RécordsForm(true);
+                recordsForm.ShowDialog();
             }
             else
             {
