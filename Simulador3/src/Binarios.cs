@@ -111,8 +111,7 @@ namespace Simulador3
         /// </summary>
         public string LetraaBinario(string c, int grupos)
         {
-            char cc = c[0];
-            return LetraaBinario(cc, grupos);
+            return LetraaBinario(c[0], grupos);
         }
         /// <summary>
         /// This comparison is case-sensitive, unlike LetraaBinario, which lowers both sides.
@@ -228,7 +227,6 @@ namespace Simulador3
         /// </summary>
         public bool AbrirConfigBinariosSettings()
         {
-            bool estado = false;
             if (Properties.Settings.Default.Binarios1 != null)
             {
                 binarios1.Clear();
@@ -266,7 +264,7 @@ namespace Simulador3
             {
                 return true;
             }
-            return estado;
+            return false;
         }
         /// <summary>
         /// New collections replace the old ones, so entries removed from a table do not linger in

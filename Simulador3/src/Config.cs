@@ -336,13 +336,11 @@ namespace Simulador3
 
                     if (fNegrita)
                     {
-                        Font FuenteNegrita = new Font(fTipo, fTamaño, FontStyle.Bold);
-                        Fuente = FuenteNegrita;
+                        Fuente = new Font(fTipo, fTamaño, FontStyle.Bold);
                     }
                     else
                     {
-                        Font FuenteNormal = new Font(fTipo, fTamaño, FontStyle.Regular);
-                        Fuente = FuenteNormal;
+                        Fuente = new Font(fTipo, fTamaño, FontStyle.Regular);
                     }
 
                     // XmlNodeList returns null for a missing index, so an absent Sentinel or
@@ -500,17 +498,17 @@ namespace Simulador3
             //En este Constructor GruposBinarios se pone a tres
             GruposBinarios = 3;
 
-            string celdasVacíasList = "";
+            string columnasVacíasDesplazadas = "";
             int i = 0;
             // Each listed column is moved right by its index in the parsed list, so "3,6,9"
             // becomes "3,7,11,", trailing comma included. Order follows cargarColumnasVacías,
             // where a range lists its end first: "2-4" parses as 4,2,3 and becomes "4,3,5,".
             foreach (int e in cargarColumnasVacías(this.ColumnasVacías))
             {
-                celdasVacíasList = celdasVacíasList + (e + i) + ",";
+                columnasVacíasDesplazadas = columnasVacíasDesplazadas + (e + i) + ",";
                 i = i + 1;
             }
-            this.ColumnasVacías = celdasVacíasList;
+            this.ColumnasVacías = columnasVacíasDesplazadas;
 
             for (int repetir = 0; repetir < this.Números; repetir++)
             {

@@ -97,7 +97,7 @@ namespace Simulador3.Tests
         {
             Font fuente = new Font(FontFamily.GenericSansSerif, 24);
             verificarForm v = new verificarForm();
-            v.p = new Point(120, 50);
+            v.esquina = new Point(120, 50);
             v.listaCarácteres = new List<Carácter> { new Carácter(0, '3', new Point(5, 5)), new Carácter(1, '8', new Point(70, 8)) };
             v.colorFuente = Color.Red;
             v.fuente = fuente;

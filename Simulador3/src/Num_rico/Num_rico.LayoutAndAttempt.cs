@@ -188,8 +188,7 @@ namespace Simulador3.Numérico
         {
 
             using SolidBrush c = new SolidBrush(config.FColor);
-            using SolidBrush mal = new SolidBrush(System.Drawing.Color.Gray);
-            using Pen p = new Pen(Color.Blue);
+            using SolidBrush seleccionado = new SolidBrush(System.Drawing.Color.Gray);
             // The correction view replaces the grid only outside amateur mode.
             if (!corrigiendo || configuraciónCompetición.Amateur)
             {
@@ -197,7 +196,7 @@ namespace Simulador3.Numérico
                 {
                     if (listaCarácteresSeleccionados.Contains(w))
                     {
-                        e.Graphics.DrawString(w.Valor.ToString(), config.Fuente, mal, w.Coordenadas);
+                        e.Graphics.DrawString(w.Valor.ToString(), config.Fuente, seleccionado, w.Coordenadas);
                     }
                     else
                         e.Graphics.DrawString(w.Valor.ToString(), config.Fuente, c, w.Coordenadas);
@@ -280,8 +279,8 @@ namespace Simulador3.Numérico
         {
             this.columnasVacías.Clear();
             string número = "";
-            int x;
-            int x2 = 0;
+            int columna;
+            int inicioRango = 0;
             bool rango = false;
 
             string txt = columnasVacíasTxt.Text;
@@ -295,12 +294,12 @@ namespace Simulador3.Numérico
                 {
                     try
                     {
-                        x = Convert.ToInt32(número);
+                        columna = Convert.ToInt32(número);
                         número = "";
-                        AñadeColumnaVacía(x);
+                        AñadeColumnaVacía(columna);
                         if (rango)
                         {
-                            for (int i = x2; i < x; i++)
+                            for (int i = inicioRango; i < columna; i++)
                             {
                                 AñadeColumnaVacía(i);
                             }
@@ -313,7 +312,7 @@ namespace Simulador3.Numérico
                 {
                     try
                     {
-                        x2 = Convert.ToInt32(número);
+                        inicioRango = Convert.ToInt32(número);
                         número = "";
                         rango = true;
                     }
@@ -326,11 +325,11 @@ namespace Simulador3.Numérico
             {
                 try
                 {
-                    x = Convert.ToInt32(número);
-                    AñadeColumnaVacía(x);
+                    columna = Convert.ToInt32(número);
+                    AñadeColumnaVacía(columna);
                     if (rango)
                     {
-                        for (int i = x2; i < x; i++)
+                        for (int i = inicioRango; i < columna; i++)
                         {
                             AñadeColumnaVacía(i);
                         }
@@ -348,8 +347,8 @@ namespace Simulador3.Numérico
         {
             this.celdasVacías.Clear();
             string número = "";
-            int x;
-            int x2 = 0;
+            int celda;
+            int inicioRango = 0;
             bool rango = false;
 
             string txt = celdasVacíasTxt.Text;
@@ -363,12 +362,12 @@ namespace Simulador3.Numérico
                 {
                     if (número != string.Empty)
                     {
-                        x = Convert.ToInt32(número);
-                        AñadeCeldaVacía(x);
+                        celda = Convert.ToInt32(número);
+                        AñadeCeldaVacía(celda);
                         número = "";
                         if (rango)
                         {
-                            for (int i = x2; i < x; i++)
+                            for (int i = inicioRango; i < celda; i++)
                             {
                                 AñadeCeldaVacía(i);
                             }
@@ -378,7 +377,7 @@ namespace Simulador3.Numérico
                 }
                 else if (c == '-' && número != string.Empty)
                 {
-                    x2 = Convert.ToInt32(número);
+                    inicioRango = Convert.ToInt32(número);
                     número = "";
                     rango = true;
                 }
@@ -386,11 +385,11 @@ namespace Simulador3.Numérico
 
             if (número != string.Empty)
             {
-                x = Convert.ToInt32(número);
-                AñadeCeldaVacía(x);
+                celda = Convert.ToInt32(número);
+                AñadeCeldaVacía(celda);
                 if (rango)
                 {
-                    for (int i = x2; i < x; i++)
+                    for (int i = inicioRango; i < celda; i++)
                     {
                         AñadeCeldaVacía(i);
                     }
@@ -451,7 +450,7 @@ namespace Simulador3.Numérico
         /// </summary>
         private void celdasVacíasTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char c = Convert.ToChar(e.KeyChar);
+            char c = e.KeyChar;
 
             if (c >= '0' && c <= '9')
             {
@@ -485,7 +484,7 @@ namespace Simulador3.Numérico
         /// </summary>
         private void columnasVacíasTxt_KeyPress(object sender, KeyPressEventArgs e)
         {
-            char c = Convert.ToChar(e.KeyChar);
+            char c = e.KeyChar;
             if (c >= '0' && c <= '9')
             {
             }
@@ -572,7 +571,7 @@ namespace Simulador3.Numérico
             corrigiendo = false;
             cargandoConfig = true;
             OpenFileDialog o = new OpenFileDialog();
-            if (configuraciónCompetición.Competición & !configuraciónCompetición.IntentoComodín)
+            if (configuraciónCompetición.Competición && !configuraciónCompetición.IntentoComodín)
             {
                 if (!configuraciónCompetición.Exhibición)
                 {
@@ -693,15 +692,13 @@ namespace Simulador3.Numérico
             GOBtn.Focus();
         }
 
-        private string ExtractDirectory(string patch)
+        private string ExtractDirectory(string path)
         {
-            string resultado;
             char[] delimiterChars = { '\\', '/' };
-            string[] words = patch.Split(delimiterChars);
+            string[] parts = path.Split(delimiterChars);
             // Cuts off the last path segment and keeps the trailing separator, accepting either
             // slash. For example, "C:\sims\a.smns" gives "C:\sims\".
-            resultado = patch.Substring(0, patch.Length - words[words.Length - 1].Length);
-            return resultado;
+            return path.Substring(0, path.Length - parts[parts.Length - 1].Length);
         }
 
         private void AjustaRestriccionesPrueba(bool avisa)
@@ -903,19 +900,19 @@ namespace Simulador3.Numérico
             {
                 // The step shrinks for short times: steps of 1 from 2 seconds up, 0.5 from 1.5 to
                 // 2, and 0.1 below 1.5.
-                if (tNumeric.Value >= System.Convert.ToDecimal(2))
+                if (tNumeric.Value >= 2)
                 {
                     this.tNumeric.Increment = 1;
                     this.tNumeric.DecimalPlaces = 0;
                 }
-                else if (tNumeric.Value >= System.Convert.ToDecimal(1.5))
+                else if (tNumeric.Value >= 1.5m)
                 {
-                    this.tNumeric.Increment = System.Convert.ToDecimal(0.5);
+                    this.tNumeric.Increment = 0.5m;
                     this.tNumeric.DecimalPlaces = 1;
                 }
                 else
                 {
-                    tNumeric.Increment = System.Convert.ToDecimal(0.1);
+                    tNumeric.Increment = 0.1m;
                     tNumeric.DecimalPlaces = 1;
                 }
             }
@@ -978,16 +975,16 @@ namespace Simulador3.Numérico
             string minutos;
             string segundos;
 
-            int M = Convert.ToInt32(restante / 60);
-            int S = Convert.ToInt32(restante - (M * 60));
-            minutos = M.ToString();
-            if (S < 10)
+            int nMinutos = restante / 60;
+            int nSegundos = restante - nMinutos * 60;
+            minutos = nMinutos.ToString();
+            if (nSegundos < 10)
             {
-                segundos = "0" + S.ToString();
+                segundos = "0" + nSegundos.ToString();
             }
             else
             {
-                segundos = S.ToString();
+                segundos = nSegundos.ToString();
             }
             return minutos + ":" + segundos;
         }
@@ -995,9 +992,9 @@ namespace Simulador3.Numérico
 
         private void verificarBtn_Click(object sender, EventArgs e)
         {
-            Point orden = buscaLejano();
-            Simulador3.Numérico.verificarForm v = new Simulador3.Numérico.verificarForm();
-            v.p = orden;
+            Point esquina = buscaLejano();
+            verificarForm v = new verificarForm();
+            v.esquina = esquina;
             v.listaCarácteres = listaCarácteresOrdenada;
             v.colorFuente = config.FColor;
             v.fuente = config.Fuente;
@@ -1215,10 +1212,10 @@ namespace Simulador3.Numérico
         private void RestriccionesComodín()
         {
             this.dígitosMínimos = 0;
-            this.nNumeric.Minimum = new decimal(0);
-            string comodín;
+            this.nNumeric.Minimum = 0;
+            string comodín = this.configuraciónCompetición.Comodín;
             
-            if ((comodín = this.configuraciónCompetición.Comodín) != null)
+            if (comodín != null)
             {
                 if (comodín == "Decimal 1 second")
                 {

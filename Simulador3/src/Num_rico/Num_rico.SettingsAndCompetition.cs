@@ -166,7 +166,7 @@ namespace Simulador3.Numérico
         private void AjustarGruposBinarios()
         {
             //Cambiamos número de Labels.
-            int grupos = Convert.ToInt32(Math.Pow(Convert.ToDouble(2), Convert.ToDouble(config.GruposBinarios)));
+            int grupos = Convert.ToInt32(Math.Pow(2, config.GruposBinarios));
             if (grupos == 1)
             {
                 grupos = 0;
@@ -516,7 +516,7 @@ namespace Simulador3.Numérico
 
         private void panel1_MouseUp(object sender, MouseEventArgs e)
         {
-            Rectangle zoom = new Rectangle();
+            Rectangle selección = new Rectangle();
             selecciónFinal = e.Location;
             if (MoveTab.Visible)
             {
@@ -528,26 +528,26 @@ namespace Simulador3.Numérico
                     Carácter c = new Carácter();
                     if (selecciónInicial.X < selecciónFinal.X)
                     {
-                        zoom.X = selecciónInicial.X;
-                        zoom.Width = selecciónFinal.X - selecciónInicial.X;
+                        selección.X = selecciónInicial.X;
+                        selección.Width = selecciónFinal.X - selecciónInicial.X;
                     }
                     else
                     {
-                        zoom.X = selecciónFinal.X;
-                        zoom.Width = selecciónInicial.X - selecciónFinal.X;
+                        selección.X = selecciónFinal.X;
+                        selección.Width = selecciónInicial.X - selecciónFinal.X;
                     }
 
                     if (selecciónInicial.Y < selecciónFinal.Y)
                     {
-                        zoom.Y = selecciónInicial.Y;
-                        zoom.Height = selecciónFinal.Y - selecciónInicial.Y;
+                        selección.Y = selecciónInicial.Y;
+                        selección.Height = selecciónFinal.Y - selecciónInicial.Y;
                     }
                     else
                     {
-                        zoom.Y = selecciónFinal.Y;
-                        zoom.Height = selecciónInicial.Y - selecciónFinal.Y;
+                        selección.Y = selecciónFinal.Y;
+                        selección.Height = selecciónInicial.Y - selecciónFinal.Y;
                     }
-                    foreach (Carácter seleccionado in c.EncontrarCarácteres(listaCarácteresOrdenada, sizeLetra, zoom))
+                    foreach (Carácter seleccionado in c.EncontrarCarácteres(listaCarácteresOrdenada, sizeLetra, selección))
                     {
                         // Each character inside the rectangle is toggled. It is added if it is not
                         // selected and removed if it is. Removing one may zero the counters once
@@ -1113,8 +1113,7 @@ namespace Simulador3.Numérico
             foreach (Carácter c in listaCarácteresOrdenada)
             {
                 TextBox t = new TextBox();
-                Size tamaño = new Size();
-                tamaño = sizeLetra.ToSize();
+                Size tamaño = sizeLetra.ToSize();
                 // Dividing first truncates. For example, 31 / 3 * 2 = 20, not 20.67.
                 tamaño.Height = tamaño.Height / 3 * 2;
                 tamaño.Width = tamaño.Width / 3 * 2;

@@ -176,24 +176,24 @@ namespace Simulador3.Numérico
         {
             // The X and Y maxima may come from different characters. With an empty list the result
             // is just the letter size.
-            int ni = 0;
-            int qi = 0;
+            int máximoX = 0;
+            int máximoY = 0;
             foreach (Carácter t in listaCarácteres)
             {
-                if (t.Coordenadas.X > ni)
+                if (t.Coordenadas.X > máximoX)
                 {
-                    ni = t.Coordenadas.X;
+                    máximoX = t.Coordenadas.X;
                 }
 
-                if (t.Coordenadas.Y > qi)
+                if (t.Coordenadas.Y > máximoY)
                 {
-                    qi = t.Coordenadas.Y;
+                    máximoY = t.Coordenadas.Y;
                 }
             }
 
             // Adding the letter size turns the furthest origin into the bottom-right corner of the
             // grid.
-            return new Point(ni + (int)sizeLetra.Width, qi + (int)sizeLetra.Height);
+            return new Point(máximoX + (int)sizeLetra.Width, máximoY + (int)sizeLetra.Height);
         }
 
         private void ControlesaConfig()
@@ -240,7 +240,7 @@ namespace Simulador3.Numérico
             {
                 negritaBtn.BackColor = System.Drawing.SystemColors.GradientActiveCaption;
             }
-            fuenteCmb.Text = config.Fuente.FontFamily.Name.ToString();
+            fuenteCmb.Text = config.Fuente.FontFamily.Name;
             if ((decimal)config.Fuente.Size >= tamañoNum.Minimum && (decimal)config.Fuente.Size <= tamañoNum.Maximum)
             {
                 tamañoNum.Value = (decimal)config.Fuente.Size;
@@ -249,7 +249,7 @@ namespace Simulador3.Numérico
             {
                 // A size outside the control range is retried divided by 10, e.g. 410 becomes 41.
                 // If that also fails, 41 is used.
-                decimal valor = (decimal)config.Fuente.Size / new decimal(10);
+                decimal valor = (decimal)config.Fuente.Size / 10;
                 if (valor >= tamañoNum.Minimum && valor <= tamañoNum.Maximum)
                 {
                     tamañoNum.Value = valor;
@@ -667,8 +667,7 @@ namespace Simulador3.Numérico
         /// </summary>
         private void AddNumber()
         {
-            Point p = new Point();
-            p = posición(listaCarácteres.Count, CalculaVacías(listaCarácteres.Count));
+            Point p = posición(listaCarácteres.Count, CalculaVacías(listaCarácteres.Count));
             int id = listaCarácteres.Count;
             // Placeholder digit cycling through 0..maxi by position, e.g. 1,2,…,9,0,1 for decimal
             // or 1,0,1,0 for binary. GenerarAleatorios replaces it with the real value.
@@ -838,30 +837,29 @@ namespace Simulador3.Numérico
             char valor;
             bool válido = false;
             int nulos = 0;
-            List<char> lch = new List<char>();
-            List<char> lchDist = new List<char>();
+            List<char> dígitos = new List<char>();
+            List<char> dígitosDistintos = new List<char>();
             while (!válido)
             {
-                lch.Clear();
-                lchDist.Clear();
+                dígitos.Clear();
+                dígitosDistintos.Clear();
                 nulos = 0;
                 if (maxi == 9)
                 {
                     for (int f = 0; f < config.Números; f++)
                     {
-                        int intNumero = r.Next(maxi + 1);
                         // Char.Parse needs a single-character string, so maxi must stay at 9 or
                         // below.
-                        valor = System.Char.Parse((intNumero).ToString());
-                        lch.Add(valor);
-                        if (!lchDist.Contains(valor))
+                        valor = System.Char.Parse(r.Next(maxi + 1).ToString());
+                        dígitos.Add(valor);
+                        if (!dígitosDistintos.Contains(valor))
                         {
-                            lchDist.Add(valor);
+                            dígitosDistintos.Add(valor);
                         }
                     }
                     // A decimal draw is redrawn until it holds at least 5 distinct digits. Draws
                     // of fewer than 5 numbers are accepted as they are.
-                    if (lchDist.Count >= 5 || config.Números < 5)
+                    if (dígitosDistintos.Count >= 5 || config.Números < 5)
                     {
                         válido = true;
                     }
@@ -871,7 +869,7 @@ namespace Simulador3.Numérico
                     for (int f = 0; f < config.Números; f++)
                     {
                         valor = System.Char.Parse(r.Next(maxi + 1).ToString());
-                        lch.Add(valor);
+                        dígitos.Add(valor);
                         if (valor.Equals('0'))
                         {
                             nulos++;
@@ -892,7 +890,7 @@ namespace Simulador3.Numérico
             {
                 // Needs listaCarácteres to hold at least config.Números entries, or indexing
                 // throws.
-                listaCarácteres[f].Valor = lch[f];
+                listaCarácteres[f].Valor = dígitos[f];
             }
         }
 

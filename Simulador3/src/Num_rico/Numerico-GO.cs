@@ -112,7 +112,7 @@ namespace Simulador3.Numérico
             {
                 if (t.Text.Length > 0)
                 {
-                    char c = Convert.ToChar(t.Text[0]);
+                    char c = t.Text[0];
                     if (c == ' ')
                         c = '-';
                     soluciónPropuesta.Add(c);
@@ -165,9 +165,7 @@ namespace Simulador3.Numérico
                 siguienteBtn.Visible = true;
             verificarBtn.Visible = true;
 
-            int correctos = 0;
-
-            correctos = CuentaDígitosCorrectos();
+            int correctos = CuentaDígitosCorrectos();
               
             double marca = 0;
             if (configuraciónCompetición.Competición)
@@ -554,34 +552,34 @@ namespace Simulador3.Numérico
             }
         }
         /// <summary>
-        /// Returns true when max already appears among the attempts of that event; unknown event
+        /// Returns true when marca already appears among the attempts of that event; unknown event
         /// names give false.
         /// </summary>
-        bool MedioDígitoRepetido(string prueba, double max)
+        bool MedioDígitoRepetido(string prueba, double marca)
         {
             switch (prueba)
             {
                 case "Decimal 1 second":
                     {
-                        if (resultados.IntentosDec1s.Contains(max))
+                        if (resultados.IntentosDec1s.Contains(marca))
                             return true;
                     }
                     break;
                 case "Decimal 4 seconds":
                     {
-                        if (resultados.IntentosDec4s.Contains(max))
+                        if (resultados.IntentosDec4s.Contains(marca))
                             return true;
                     }
                     break;
                 case "Binary 1 second":
                     {
-                        if (resultados.IntentosBin1s.Contains(max))
+                        if (resultados.IntentosBin1s.Contains(marca))
                             return true;
                     }
                     break;
                 case "Binary 4 seconds":
                     {
-                        if (resultados.IntentosBin4s.Contains(max))
+                        if (resultados.IntentosBin4s.Contains(marca))
                             return true;
                     }
                     break;
@@ -673,7 +671,6 @@ namespace Simulador3.Numérico
             foreach (Carácter c in listaCarácteresOrdenada)
             {
                 t = new TextBox();
-                s = new Size();
                 s = sizeLetra.ToSize();
                 // Boxes are two thirds of the glyph size, with the integer division done first: 31
                 // / 3 * 2 = 20.
@@ -729,7 +726,7 @@ namespace Simulador3.Numérico
 
             int contador = 1; //empieza en 1
             List<Carácter> l = new List<Carácter>();
-            Carácter actual, a; ;
+            Carácter actual, a;
             listaCarácteresOrdenada.Clear();
             foreach (Carácter c in listaCarácteres)
             {
@@ -741,7 +738,6 @@ namespace Simulador3.Numérico
             {
   
                 //buscamos el carácter más cercano a la esquina sup. izq:
-                a = null; ;
                 a = BuscaPrimero(l);
 
                 l.Remove(a);
@@ -770,7 +766,7 @@ namespace Simulador3.Numérico
         Carácter buscaDerecha(List<Carácter> lista, Carácter carácter)
         {
             Carácter retorno = null;
-            int maxDistanciaX = config.SepColumnas + 5; ;
+            int maxDistanciaX = config.SepColumnas + 5;
             
 
             foreach (Carácter c in listaCarácteres)
@@ -888,27 +884,27 @@ namespace Simulador3.Numérico
 
             // Control shortcuts jump to the first or last box, fill all empty boxes with '1' or
             // '0', or set the binary group size to 3 or 4. Home and End also jump without Control.
-            if ((ushort)e.KeyValue == (ushort)49 && e.Control || e.KeyCode == Keys.Home)
+            if (e.KeyValue == 49 && e.Control || e.KeyCode == Keys.Home)
             {
                 txtSolución[0].Focus();
             }
-            else if ((ushort)e.KeyValue == (ushort)57 && e.Control || e.KeyCode == Keys.End)
+            else if (e.KeyValue == 57 && e.Control || e.KeyCode == Keys.End)
             {
                 txtSolución[txtSolución.Count - 1].Focus();
             }
-            else if ((ushort)e.KeyValue == (ushort)116 && e.Control || (ushort)e.KeyValue == (ushort)84 && e.Control)
+            else if (e.KeyValue == 116 && e.Control || e.KeyValue == 84 && e.Control)
             {
                 RellenarSoluciónRestante('1');
             }
-            else if ((ushort)e.KeyValue == (ushort)114 && e.Control || (ushort)e.KeyValue == (ushort)82 && e.Control)
+            else if (e.KeyValue == 114 && e.Control || e.KeyValue == 82 && e.Control)
             {
                 RellenarSoluciónRestante('0');
             }
-            else if ((ushort)e.KeyValue == (ushort)51 && e.Control)
+            else if (e.KeyValue == 51 && e.Control)
             {
                 gruposBinarios.Value = 3;
             }
-            else if ((ushort)e.KeyValue == (ushort)52 && e.Control)
+            else if (e.KeyValue == 52 && e.Control)
             {
                 gruposBinarios.Value = 4;
             }

@@ -15,7 +15,7 @@ namespace Simulador3.Numérico
         /// <summary>
         /// Esquina inferior derecha de la prueba (buscaLejano), que da el tamaño de la ventana.
         /// </summary>
-        public Point p;
+        public Point esquina;
         public List<Carácter> listaCarácteres;
         public Color colorFuente;
         public Font fuente;
@@ -29,7 +29,7 @@ namespace Simulador3.Numérico
         {
             // The coordinates are those of the test panel, so the client area starts where the
             // panel does and ends at the layout's bottom-right corner.
-            this.ClientSize = new Size(p.X, p.Y);
+            this.ClientSize = new Size(esquina.X, esquina.Y);
         }
 
         private void verificarForm_Paint(object sender, PaintEventArgs e)
