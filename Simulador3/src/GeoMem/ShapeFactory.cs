@@ -265,22 +265,19 @@ namespace Simulador3.GeoMem
                     // If there is no Colors element, nodelist[0] is null and the call throws. The
                     // catch turns that into false.
                     XmlNodeList colores = ((XmlElement)nodelist[0]).GetElementsByTagName("Color");
-                    // i never changes, so each read takes the first matching child of the current
-                    // Color element.
-                    int i = 0;
                     foreach (XmlElement el in colores)
                     {
                         XmlNodeList colorNumber = el.GetElementsByTagName("ColorNumber");
                         // ColorNumber picks the slot. A value outside 0–9 throws, and so does a
                         // component above 255 in Color.FromArgb. Both are caught and return false,
                         // but slots written before the bad entry keep their new values.
-                        int colorNum = Convert.ToInt16(colorNumber[i].InnerText);
+                        int colorNum = Convert.ToInt16(colorNumber[0].InnerText);
                         XmlNodeList r = el.GetElementsByTagName("R");
-                        int R = Convert.ToInt16(r[i].InnerText);
+                        int R = Convert.ToInt16(r[0].InnerText);
                         XmlNodeList g = el.GetElementsByTagName("G");
-                        int G = Convert.ToInt16(g[i].InnerText);
+                        int G = Convert.ToInt16(g[0].InnerText);
                         XmlNodeList b = el.GetElementsByTagName("B");
-                        int B = Convert.ToInt16(b[i].InnerText);
+                        int B = Convert.ToInt16(b[0].InnerText);
                         shapeColors[colorNum] = Color.FromArgb(R, G, B);
                     }
                     cargado = true;
@@ -369,13 +366,13 @@ namespace Simulador3.GeoMem
             int maxLength = Math.Max(points.Max(p => p.X), points.Max(p => p.Y));
 
             // The inner copy is scaled by (max - penWidth) / max and then moved right and down by
-            // penWidth / 2. Traslate subtracts the offset, so -4 means +4. Example: max 359 gives
+            // penWidth / 2. Translate subtracts the offset, so -4 means +4. Example: max 359 gives
             // a scale of 351/359, which leaves a black rim about 4 px wide.
-            float innerLength = (maxLength - penWidth) / (float)maxLength;
+            float innerScale = (maxLength - penWidth) / (float)maxLength;
 
             List<PointF> innerPoints = points.Select(p => new PointF(p.X, p.Y)).ToList();
-            Scale(innerPoints, innerLength);
-            Traslate(innerPoints, new PointF(-penWidth / 2, -penWidth / 2));
+            Scale(innerPoints, innerScale);
+            Translate(innerPoints, new PointF(-penWidth / 2, -penWidth / 2));
 
             graphics.FillPolygon(blackBrush, points.ToArray());
             graphics.FillPolygon(brush, innerPoints.ToArray());
@@ -525,7 +522,7 @@ namespace Simulador3.GeoMem
             // extent is sideLength - 1. The caller's list is changed in place. An empty list makes
             // Min throw.
             PointF offset = new PointF(points.Min(p => p.X), points.Min(p => p.Y));
-            Traslate(points, offset);
+            Translate(points, offset);
             float maxLength = Math.Max(points.Max(p => p.X), points.Max(p => p.Y));
             float scale = (float)(sideLength - 1) / maxLength;
             Scale(points, scale);
@@ -543,7 +540,7 @@ namespace Simulador3.GeoMem
             }
         }
 
-        private void Traslate(List<PointF> points, PointF offset)
+        private void Translate(List<PointF> points, PointF offset)
         {
             for (int i = 0; i < points.Count; i++)
             {

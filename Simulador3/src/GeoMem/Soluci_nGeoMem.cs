@@ -131,8 +131,7 @@ namespace Simulador3.GeoMem
                 // give three-character names and items 10 to 15 give four. For example, "f127"
                 // parses to item 12, option 7.
                 int num, figura, color;
-                PictureBox PictureBoxtrans = new PictureBox();
-                PictureBoxtrans = (PictureBox)sender;
+                PictureBox PictureBoxtrans = (PictureBox)sender;
                 if (PictureBoxtrans.Name.Length == 3)
                 {
                     num = Convert.ToInt32(PictureBoxtrans.Name.Substring(1, 1));
@@ -177,7 +176,7 @@ namespace Simulador3.GeoMem
             }
         }
 
-        private void dibujaFormas(int nFormas)
+        private void dibujaFormas(int num)
         {
             int i, j, x0, y0, incrementoY, incrementoX;
             PictureBox forma;
@@ -189,16 +188,16 @@ namespace Simulador3.GeoMem
             y0 = labelsNúmeros[0].Location.Y + 28;
             incrementoY = labelsNúmeros[5].Location.Y - labelsNúmeros[0].Location.Y;
             incrementoX = labelsNúmeros[1].Location.X - labelsNúmeros[0].Location.X;
-            nFormas -= 1;
-            i = nFormas / 5;
-            j = nFormas % 5;
+            num -= 1;
+            i = num / 5;
+            j = num % 5;
             for (int c = 0; c < 8; c++)
             {
                 forma = new PictureBox();
                 forma.Image = imágenes.imsol[c];
                 forma.Size = new Size(18, 18);
                 forma.SizeMode = PictureBoxSizeMode.Zoom;
-                forma.Name = "f" + (nFormas + 1).ToString() + c.ToString();
+                forma.Name = "f" + (num + 1).ToString() + c.ToString();
                 // Five items per row. For example, item 7 gives row 1, column 1, so shape c sits
                 // at x = 196 + 37 + 22c, y = 39 + 165.
                 forma.Location = new Point((incrementoX * j) + x0 + (c * 22), y0 + (i * incrementoY));
@@ -208,11 +207,11 @@ namespace Simulador3.GeoMem
                 // index by them, so no control may be removed from or inserted into Panel2 before
                 // them after drawing. Names are unique because the prefix differs and the option
                 // index is one digit.
-                formas[nFormas, c] = this.splitContainer1.Panel2.Controls.IndexOfKey(forma.Name);
+                formas[num, c] = this.splitContainer1.Panel2.Controls.IndexOfKey(forma.Name);
             }
         }
 
-        private void dibujaColores(int nFormas)
+        private void dibujaColores(int num)
         {
             int i, j, x0, y0, incrementoY, incrementoX;
             PictureBox color;
@@ -221,20 +220,20 @@ namespace Simulador3.GeoMem
             y0 = labelsNúmeros[0].Location.Y + 48;
             incrementoY = labelsNúmeros[5].Location.Y - labelsNúmeros[0].Location.Y;
             incrementoX = labelsNúmeros[1].Location.X - labelsNúmeros[0].Location.X;
-            nFormas -= 1;
-            i = nFormas / 5;
-            j = nFormas % 5;
+            num -= 1;
+            i = num / 5;
+            j = num % 5;
             for (int c = 0; c < 10; c++)
             {
                 color = new PictureBox();
                 color.Image = imágenes.GetShape(20 + c);
                 color.Size = new Size(15, 15);
                 color.SizeMode = PictureBoxSizeMode.Zoom;
-                color.Name = "c" + (nFormas + 1).ToString() + c.ToString();
+                color.Name = "c" + (num + 1).ToString() + c.ToString();
                 color.Location = new Point((incrementoX * j) + x0 + (c * 18), y0 + (i * incrementoY));
                 color.Click += new EventHandler(color_Click);
                 this.splitContainer1.Panel2.Controls.Add(color);
-                colores[nFormas, c] = this.splitContainer1.Panel2.Controls.IndexOfKey(color.Name);
+                colores[num, c] = this.splitContainer1.Panel2.Controls.IndexOfKey(color.Name);
             }
         }
 
@@ -245,38 +244,36 @@ namespace Simulador3.GeoMem
 
             if (!corrigiendo)
             {
-                // In this handler num holds the colour index and color holds the item number. For
-                // example, "c107" gives color 10 and num 7.
                 if (PictureBoxtrans.Name.Length == 3)
                 {
-                    num = Convert.ToInt32(PictureBoxtrans.Name.Substring(2));
-                    color = Convert.ToInt32(PictureBoxtrans.Name.Substring(1, 1));
+                    color = Convert.ToInt32(PictureBoxtrans.Name.Substring(2));
+                    num = Convert.ToInt32(PictureBoxtrans.Name.Substring(1, 1));
                 }
                 else
                 {
-                    num = Convert.ToInt32(PictureBoxtrans.Name.Substring(3));
-                    color = Convert.ToInt32(PictureBoxtrans.Name.Substring(1, 2));
+                    color = Convert.ToInt32(PictureBoxtrans.Name.Substring(3));
+                    num = Convert.ToInt32(PictureBoxtrans.Name.Substring(1, 2));
                 }
                 // Integer division keeps only the shape code. For example, 63 / 10 is 3 and -1 /
                 // 10 is 0.
-                figura = respuestas.SoluciónPropuesta[color - 1] / 10;
+                figura = respuestas.SoluciónPropuesta[num - 1] / 10;
                 if (PictureBoxtrans.BorderStyle == BorderStyle.None)
                 {
-                    restauraColores(color);
+                    restauraColores(num);
                     PictureBoxtrans.BorderStyle = BorderStyle.FixedSingle;
                     // Selected colour images follow the 8 shape images in imsol, so colour c uses
                     // imsol[8 + c].
-                    PictureBoxtrans.Image = imágenes.imsol[num + 8];
-                    respuestas.SoluciónPropuesta[color - 1] = 10 * figura + num;
-                    cContestadas[color - 1] = true;
+                    PictureBoxtrans.Image = imágenes.imsol[color + 8];
+                    respuestas.SoluciónPropuesta[num - 1] = 10 * figura + color;
+                    cContestadas[num - 1] = true;
                 }
                 else
                 {
                     PictureBoxtrans.BorderStyle = BorderStyle.None;
-                    PictureBoxtrans.Image = imágenes.GetShape(20 + num);
+                    PictureBoxtrans.Image = imágenes.GetShape(20 + color);
                     // Deselecting a colour keeps the shape code and sets the colour digit to 0.
-                    respuestas.SoluciónPropuesta[color - 1] = 10 * figura;
-                    cContestadas[color - 1] = false;
+                    respuestas.SoluciónPropuesta[num - 1] = 10 * figura;
+                    cContestadas[num - 1] = false;
                 }
                 noRespondidas();
             }
@@ -298,25 +295,23 @@ namespace Simulador3.GeoMem
             }
         }
 
-        private void restauraColores(int figura)
+        private void restauraColores(int num)
         {
             for (int c = 0; c < 10; c++)
             {
-                PictureBox colorAux = new PictureBox();
                 // This relies on the indexes stored by dibujaColores still pointing at the same
                 // controls.
-                colorAux = (PictureBox)(this.splitContainer1.Panel2.Controls[colores[figura - 1, c]]);
+                PictureBox colorAux = (PictureBox)(this.splitContainer1.Panel2.Controls[colores[num - 1, c]]);
                 colorAux.Image = imágenes.GetShape(20 + c);
                 colorAux.BorderStyle = BorderStyle.None;
             }
         }
 
-        private void restauraFormas(int figura)
+        private void restauraFormas(int num)
         {
             for (int c = 0; c < 8; c++)
             {
-                PictureBox formaAux = new PictureBox();
-                formaAux = (PictureBox)(this.splitContainer1.Panel2.Controls[formas[figura - 1, c]]);
+                PictureBox formaAux = (PictureBox)(this.splitContainer1.Panel2.Controls[formas[num - 1, c]]);
                 formaAux.BorderStyle = BorderStyle.None;
                 formaAux.BackColor = Color.Transparent;
             }
@@ -433,7 +428,7 @@ namespace Simulador3.GeoMem
                     Points = puntuaciones.calculaPuntosColorShapes(correctas, config.TiempoInicial),
                     CompetitorName = Simulador3.Properties.Settings.Default.Name
                 };
-                Model.Communication.AttemptCD transfer4CD = new Model.Communication.AttemptCD()
+                Model.Communication.AttemptCD data = new Model.Communication.AttemptCD()
                 {
                     Attempt = att,
                     ChampionshipPassword = this.configuraciónCompetición.CódigoSeguridad
@@ -441,7 +436,7 @@ namespace Simulador3.GeoMem
                 // The handler is attached for this send; a retry attaches it again, so a failed
                 // retry prompts again.
                 client.SendCompleted += client_SendCompleted;
-                client.SendAsync(transfer4CD, 3);
+                client.SendAsync(data, 3);
             }
         }
 

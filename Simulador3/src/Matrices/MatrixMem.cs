@@ -22,7 +22,7 @@ namespace Simulador3.Matrices
 
         Color colorBorde = Color.Black;
         int grosorBorde = 4;
-        int n , x;
+        int n , tics;
         Color colorCelda;
         Pen pincelBorde;
         double tiempoBlancoInicial = 1.0;
@@ -333,9 +333,9 @@ namespace Simulador3.Matrices
             nColumnas.Enabled = true;
             Tamaño.Enabled = true;
             btnColor.Enabled = true;
-            // x must be even when a run starts, or the first tick would take the hide branch on a
-            // null slot. Stop can end a run after an odd number of ticks, so x is reset here.
-            x = 0;
+            // tics must be even when a run starts, or the first tick would take the hide branch on a
+            // null slot. Stop can end a run after an odd number of ticks, so tics is reset here.
+            tics = 0;
 
             NúmeroLabel.Enabled = true;
             NúmeroNumericUpDown.Enabled = true;
@@ -423,7 +423,7 @@ namespace Simulador3.Matrices
 
         #region tmr
         /// <summary>
-        /// Each matrix takes two ticks. An even x shows matrix n and arms the show time; an odd x
+        /// Each matrix takes two ticks. An even tics count shows matrix n and arms the show time; an odd one
         /// hides it, arms the blank time and advances n. The Interval set here is the wait before
         /// the next tick. With 12 matrices a run is 24 ticks, and a 25th tick, with n equal to the
         /// length, calls fin.
@@ -432,7 +432,7 @@ namespace Simulador3.Matrices
         {
             if (n < matrices.Length)
             {
-                if (x % 2 == 0)
+                if (tics % 2 == 0)
                 {
                     matrices[n] = new Matriz((int)nFilas.Value, (int)nColumnas.Value, colorCelda);
                     tmr.Interval = calculaTiempoMuestra(n);
@@ -447,7 +447,7 @@ namespace Simulador3.Matrices
                     n++;
                 }
 
-                x++;
+                tics++;
             }
             else
             {
@@ -829,13 +829,13 @@ namespace Simulador3.Matrices
             }
         }
 
-        private string ExtractDirectory(string patch)
+        private string ExtractDirectory(string path)
         {
             string dirección;
             char[] delimitador = { '\\', '/' };
-            string[] divideDirección = patch.Split(delimitador);
+            string[] divideDirección = path.Split(delimitador);
             // The trailing separator is kept, so "dir\a.smms" gives "dir\".
-            dirección = patch.Substring(0, patch.Length -
+            dirección = path.Substring(0, path.Length -
                 divideDirección[divideDirección.Length - 1].Length);
 
             return dirección;
@@ -930,10 +930,10 @@ namespace Simulador3.Matrices
         {
             // There are 2^groups pattern slots, so 3 groups give 8. Zero groups give 1, which is
             // turned into no slots at all.
-            int ncm =(int) Math.Pow(Convert.ToDouble(2),Convert.ToDouble( this.gruposBinarios.Value));
-            if (ncm == 1)
+            int numCombinaciones =(int) Math.Pow(2,Convert.ToDouble( this.gruposBinarios.Value));
+            if (numCombinaciones == 1)
             {
-                ncm = 0;
+                numCombinaciones = 0;
             }
             // The current box texts are handed to binarios before the boxes are removed and
             // rebuilt.
@@ -944,40 +944,40 @@ namespace Simulador3.Matrices
             }
             textBoxBinarios.Clear();
 
-            int acumlula = 100;
+            int margenIzquierdo = 100;
 
-            for (int x = 0; x < ncm; x++)
+            for (int x = 0; x < numCombinaciones; x++)
             {
-                TextBox lblBin = new TextBox();
+                TextBox textBoxBin = new TextBox();
 
-                lblBin.Size = new Size(50, 16);
+                textBoxBin.Size = new Size(50, 16);
                 // Boxes go four per column, with columns 100 px apart and rows 18 px apart. Each
                 // is shifted right by the width of a one-row pattern at cell size 8, so it sits
                 // beside the pattern DibujarPlantillaConfig draws for the same slot. Slot 5, for
                 // example, lands in column 1, row 1, at Y = 23.
-                lblBin.Location = new Point(acumlula + 3 + new Matriz(1, (int)gruposBinarios.Value, Color.Blue).Width(8) + 100 * (x / 4), 5 + x % 4 * 18); 
-                binaryTab.Controls.Add(lblBin);
-                textBoxBinarios.Add(lblBin);
+                textBoxBin.Location = new Point(margenIzquierdo + 3 + new Matriz(1, (int)gruposBinarios.Value, Color.Blue).Width(8) + 100 * (x / 4), 5 + x % 4 * 18); 
+                binaryTab.Controls.Add(textBoxBin);
+                textBoxBinarios.Add(textBoxBin);
             }
         }
 
         private void DibujarPlantillaConfig(Graphics graphics)
         {
-            int numCombinaciones = (int)Math.Pow(Convert.ToDouble(2), Convert.ToDouble(this.gruposBinarios.Value));
+            int numCombinaciones = (int)Math.Pow(2, Convert.ToDouble(this.gruposBinarios.Value));
             if (numCombinaciones==1)
             {
                 numCombinaciones = 0;
             }
-            int acumlula = 100;
+            int margenIzquierdo = 100;
             for (int x = 0; x < numCombinaciones; x++)
             {
                 string bin = binarios.ConvierteaBinario(x, (int)gruposBinarios.Value);
-                Matriz cuadro = new Matriz(1, (int)gruposBinarios.Value, Color.Blue, bin);
-                cuadro.Visible = true;
+                Matriz patrón = new Matriz(1, (int)gruposBinarios.Value, Color.Blue, bin);
+                patrón.Visible = true;
                 // This must keep the same column and row arithmetic as AjustarGruposBinarios, or
                 // the patterns and their text boxes drift apart.
-                Point localizacion = new Point(acumlula + 100 * (x / 4), 10 + x % 4 * 18);
-                cuadro.Draw(graphics, localizacion, 8);               
+                Point localizacion = new Point(margenIzquierdo + 100 * (x / 4), 10 + x % 4 * 18);
+                patrón.Draw(graphics, localizacion, 8);               
 
             }
         }
@@ -985,10 +985,10 @@ namespace Simulador3.Matrices
         private void RellenarGruposBinarios(int grupos)
         {
             int x = 0;
-            foreach (TextBox lbl in textBoxBinarios)
+            foreach (TextBox texto in textBoxBinarios)
             {
                 // Box order matches slot order, so box x holds the code for pattern x.
-                lbl.Text = binarios.LetrasenBinario(grupos,x);
+                texto.Text = binarios.LetrasenBinario(grupos,x);
                 x++;
             }
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Communication;
 
 namespace Simulador3.Matrices
 {
@@ -63,9 +62,7 @@ namespace Simulador3.Matrices
 		public void MuestraMatrixMem(ConfiguraciónCompetición configuraciónCompetición, Resultados resultados,
 			Récords récords)
 		{
-			// The null communicator is cast to ClientCommunicator so the call binds to that
-			// constructor overload.
-			MatrixMem matrixMem = new MatrixMem(configuraciónCompetición, resultados, récords, (ClientCommunicator)null);
+			MatrixMem matrixMem = new MatrixMem(configuraciónCompetición, resultados, récords, null);
 			matrixMem.Dock = DockStyle.Fill;
 			Controls.Clear();
 			Controls.Add(matrixMem);

@@ -222,7 +222,7 @@ namespace Simulador3.Matrices
                     AttemptCount = resultados.intentosTotalPruebas(),
                     CompetitorName = Properties.Settings.Default.Name
                 };
-                Model.Communication.AttemptCD transfer4CD = new Model.Communication.AttemptCD()
+                Model.Communication.AttemptCD data = new Model.Communication.AttemptCD()
                 {
                     Attempt = att,
                     ChampionshipPassword = configuraciónCompetición.CódigoSeguridad
@@ -230,7 +230,7 @@ namespace Simulador3.Matrices
                 // The handler is attached for this send; a retry attaches it again, so a failed
                 // retry prompts again.
                 client.SendCompleted += client_SendCompleted;
-                client.SendAsync(transfer4CD, 3);
+                client.SendAsync(data, 3);
             }
         }
 

@@ -54,9 +54,7 @@ namespace Simulador3.Matrices
             // turns on double buffering for the panel the boards are painted on, not only for this
             // control.
             System.Reflection.MethodInfo methodInfo = typeof(Panel).GetMethod("SetStyle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            object[] styleValuePanel = { new ControlStyles(), false };
-            styleValuePanel[0] = ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer;
-            styleValuePanel[1] = true;
+            object[] styleValuePanel = { ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true };
             methodInfo.Invoke(splitContainer1.Panel2, styleValuePanel);
             methodInfo = typeof(Panel).GetMethod("UpdateStyles", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
             methodInfo.Invoke(splitContainer1.Panel2, null);
@@ -105,7 +103,7 @@ namespace Simulador3.Matrices
         {
             // There is one label per slot, at most 12. Their text is set per page by
             // ActualizarNúmeroLabels, and their width comes from the first page's matrices.
-            int length = matrices.Length >= 12 ? 12 : matrices.Length;
+            int length = matrices.Length >= matricesPágina ? matricesPágina : matrices.Length;
             matricesLabel = new Label[length];
             Point posición = new Point();
             for (int i=0; i<matricesLabel.Length && i < matricesPágina; i++)
